@@ -204,8 +204,8 @@ namespace ImageProcess
             int nOffset = bytes - img_width;
             int h = dll.Height;
             int w = dll.Width;
-            // The array is one larger than the span in each direction. The fill below uses x < ox
-            // and y < oy, so the last column and row of the array are left at 0.
+            // The array is one larger than the span in each direction, and the fill below runs
+            // through ox and oy, so both corner points are inside the cut.
             int[,,] rgb = new int[Math.Abs(start_x - end_x) + 1, Math.Abs(start_y - end_y) + 1, 3];
 
             var tx = start_x < end_x ? start_x : end_x;
@@ -226,7 +226,7 @@ namespace ImageProcess
                         // The whole image is still walked byte by byte, because p can only advance
                         // in step with x and y. Pixels outside the rectangle are skipped three
                         // bytes at a time.
-                        if (x >= tx && x < ox && y >= ty && y < oy)
+                        if (x >= tx && x <= ox && y >= ty && y <= oy)
                         {
                             // Counting i down from 2 to 0 matches the blue, green, red byte order,
                             // so channel 0 still ends up holding red.
@@ -1033,7 +1033,8 @@ namespace ImageProcess
 
         /// <summary>
         /// This works on the static temp image, not on this controller's img. 0 flips left to
-        /// right, 1 flips top to bottom, 2 transposes and 3 reflects on the anti-diagonal.
+        /// right, 1 flips top to bottom, 2 transposes and 3 reflects on the anti-diagonal; 2 and 3
+        /// give an image of the swapped size (h x w).
         /// </summary>
         public Bitmap Mirror(int type)
         {
@@ -1076,9 +1077,10 @@ namespace ImageProcess
                     }
                     break;
                 case 2://transpose
-                    // A second copy is read so the transpose never reads a pixel it has already
-                    // overwritten. temp_rgb[y, x] stays in range only when the image is square.
+                    // The source is read from its own copy while rgb_data is rebuilt at the
+                    // swapped size, so out(x, y) = in(y, x).
                     int[, ,] temp_rgb = source.Get_RGB_Data();
+                    rgb_data = new int[temp_rgb.GetLength(1), temp_rgb.GetLength(0), 3];
                     for (int y = 0; y < rgb_data.GetLength(1); y++)
                         for (int x = 0; x < rgb_data.GetLength(0); x++)
                         {
@@ -1088,15 +1090,16 @@ namespace ImageProcess
                         }
                     break;
                 case 3://counter
-                    // The indexes 255 - y and 255 - x stay in range only when the image is 256 x
-                    // 256.
+                    // out(x, y) = in(w - 1 - y, h - 1 - x), with w and h the input's own size.
                     int[, ,] temp_rgb_2 = source.Get_RGB_Data();
+                    int w = temp_rgb_2.GetLength(0), h = temp_rgb_2.GetLength(1);
+                    rgb_data = new int[h, w, 3];
                     for (int y = 0; y < rgb_data.GetLength(1); y++)
                         for (int x = 0; x < rgb_data.GetLength(0); x++)
                         {
-                            rgb_data[x, y, 0] = temp_rgb_2[255 - y, 255 - x, 0];
-                            rgb_data[x, y, 1] = temp_rgb_2[255 - y, 255 - x, 1];
-                            rgb_data[x, y, 2] = temp_rgb_2[255 - y, 255 - x, 2];
+                            rgb_data[x, y, 0] = temp_rgb_2[w - 1 - y, h - 1 - x, 0];
+                            rgb_data[x, y, 1] = temp_rgb_2[w - 1 - y, h - 1 - x, 1];
+                            rgb_data[x, y, 2] = temp_rgb_2[w - 1 - y, h - 1 - x, 2];
                         }
                     break;
             }
@@ -1691,9 +1694,10 @@ namespace ImageProcess
                     temp += ori_img_data[x - 1, y + 1, 0] * mask_data[6];
                     temp += ori_img_data[x, y + 1, 0] * mask_data[7];
                     temp += ori_img_data[x + 1, y + 1, 0] * mask_data[8];
-                    // Only the top end is clamped. A negative sum reaches Set_RGB_Data and wraps
-                    // in the byte cast, so -1 is stored as 255.
+                    // Both ends are clamped, so a negative sum is stored as 0 rather than wrapping
+                    // in the byte cast.
                     if (temp > 255) temp = 255;
+                    if (temp < 0) temp = 0;
                     new_img_data[x, y, 0] = temp;
                     new_img_data[x, y, 1] = temp;
                     new_img_data[x, y, 2] = temp;

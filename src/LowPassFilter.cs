@@ -97,7 +97,7 @@ namespace ImageProcess
         void Median_Process()
         {
             //輸出處理結果圖的SNR
-            res_img = new Bitmap(cont.PseudoMedian(noisy_img, mask_size));
+            res_img = new Bitmap(cont.MedianFilter(noisy_img, mask_size, mask_type));
             show_res_img.Image = res_img;
             res_SNR = Math.Round(cont.Get_SNR(gray_img, res_img), 4);
         }
@@ -106,7 +106,7 @@ namespace ImageProcess
         void Pseudo_Median()
         {
             //輸出處理結果圖的SNR
-            res_img = new Bitmap(cont.MedianFilter(noisy_img, mask_size,mask_type));
+            res_img = new Bitmap(cont.PseudoMedian(noisy_img, mask_size));
             show_res_img.Image = res_img;
             res_SNR = Math.Round(cont.Get_SNR(gray_img, res_img), 4);
         }

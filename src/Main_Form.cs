@@ -290,7 +290,7 @@ namespace ImageProcess
             // origin_img itself is never edited.
             undo_stack.Clear();
             undoToolStripMenuItem.Enabled = false;
-            // origin_img is set only by Open_File, so Reset needs a PCX file to have been opened.
+            // origin_img is set when a PCX file or an image is opened.
             real_img = new Bitmap(origin_img);
             Adjust(real_img);
             try
@@ -350,6 +350,7 @@ namespace ImageProcess
 
                 //////////////
                 real_img = new Bitmap(file_path);
+                origin_img = new Bitmap(real_img);
                 Adjust(real_img);
                 show_img.Show();
 
@@ -487,11 +488,20 @@ namespace ImageProcess
 
         private void LightnessToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The Gamma dialog works on ImgController.temp. Nothing is read back here and no undo
-            // entry is saved.
+            // The Gamma dialog works on ImgController.temp; a saved result replaces real_img.
             ImgController.temp = new Bitmap(real_img);
             AdjustLight adjust = new AdjustLight();
             adjust.ShowDialog();
+
+            if (ImgController.submit == false)
+            {
+                return;
+            }
+            ImgController.submit = false;
+
+            Un_Do_Save(real_img);
+            real_img = new Bitmap(ImgController.temp);
+            Adjust(real_img);
         }
 
         private void Color_Channel(int filter)
@@ -1420,8 +1430,8 @@ namespace ImageProcess
             //無選擇檔案時直接返回
             if (file_path == "") { return; }
 
-            // Equalization works from origin_img, not the edited image, and its result is never
-            // copied back into real_img.
+            // Equalization works from origin_img, not the edited image; a saved result replaces
+            // real_img.
             ImgController.temp = new Bitmap(origin_img);
             ShowEqualizationHistogram show_equalization_histogram = new ShowEqualizationHistogram();
             show_equalization_histogram.ShowDialog();
@@ -1431,6 +1441,10 @@ namespace ImageProcess
                 return;
             }
             ImgController.submit = false;
+
+            Un_Do_Save(real_img);
+            real_img = new Bitmap(ImgController.temp);
+            Adjust(real_img);
         }
 
         private void DitherToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1513,13 +1527,13 @@ namespace ImageProcess
             LowPassFilter a = new LowPassFilter();
             a.ShowDialog();
 
-            // Unlike most dialogs here, submit is not reset afterwards, so it stays true for the
-            // next tool that checks it.
+            // submit is reset after use, so the next tool that checks it does not read a stale true.
             if (ImgController.submit == true)
             {
                 Un_Do_Save(real_img);
                 real_img = new Bitmap(ImgController.temp);
                 Adjust(real_img);
+                ImgController.submit = false;
             }
         }
 
@@ -1536,6 +1550,7 @@ namespace ImageProcess
                 Un_Do_Save(real_img);
                 real_img = new Bitmap(ImgController.temp);
                 Adjust(real_img);
+                ImgController.submit = false;
             }
         }
 
