@@ -189,6 +189,9 @@ namespace ImageProcess
                     show_img.Height = Convert.ToInt32(1024d / show_img.Width * Convert.ToDouble(show_img.Height));
                     show_img.Width = 1024;
                 }
+                // Mouse positions are in the smaller box now, so the scales follow it.
+                scale_x = Convert.ToDouble(show_img.Width) / Convert.ToDouble(loc_img.Width);
+                scale_y = Convert.ToDouble(show_img.Height) / Convert.ToDouble(loc_img.Height);
             }
             // The form width is the 381-pixel left panel plus the image plus a 20-pixel margin.
             this.Size = new System.Drawing.Size(381 + show_img.Width + 20, 760);

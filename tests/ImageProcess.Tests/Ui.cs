@@ -72,31 +72,86 @@ namespace ImageProcess.Tests
             typeof(Control).GetMethod("OnClick", Any).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Raises a mouse event ("MouseDown", "MouseMove", "MouseUp") on a control.</summary>
+        public static void Mouse(Control control, string what, int x, int y)
+        {
+            control.GetType().GetMethod("On" + what, Any, null, new[] { typeof(MouseEventArgs) }, null)
+                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+        }
+
         /// <summary>
         /// Runs open (which shows a modal T), does act on the dialog once it is shown, and
         /// rethrows what act threw. act should close the dialog (Save, Cancel, Esc...).
         /// </summary>
         public static void Dialog<T>(Action open, Action<T> act) where T : Form
         {
-            Exception error = null;
-            bool seen = false;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            Modals(open, d =>
             {
-                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog == null) return;
-                timer.Stop();
-                seen = true;
-                try { act(dialog); }
-                catch (Exception ex) { error = ex; }
-                if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
-            };
-            timer.Start();
+                act((T)d);
+                if (!d.IsDisposed && d.Visible) d.Close();
+            });
+        }
+
+        /// <summary>
+        /// Runs open and answers the modal windows it shows, in order, one step each: a dialog,
+        /// a message box or a file dialog (see File_Name). A watcher thread finds each window
+        /// and hands its step to the window's own thread, so a step may open the next window.
+        /// </summary>
+        public static void Modals(Action open, params Action<Form>[] steps)
+        {
+            Exception error = null;
+            int next = 0;
+            bool done = false;
+            var handled = new System.Collections.Generic.List<Form>();
+            var watcher = new System.Threading.Thread(() =>
+            {
+                for (int wait = 0; !done && next < steps.Length; wait++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                    Form dialog;
+                    try { dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && f.IsHandleCreated && !handled.Contains(f)); }
+                    catch (InvalidOperationException) { continue; }
+                    if (dialog == null && wait > 200)
+                    {
+                        // Ten seconds without the next window: close what is open so the test ends.
+                        error = new TimeoutException("no window for step " + next);
+                        foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            f.BeginInvoke((MethodInvoker)f.Close);
+                        return;
+                    }
+                    if (dialog == null) continue;
+                    wait = 0;
+                    handled.Add(dialog);
+                    var step = steps[next++];
+                    dialog.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        try { step(dialog); }
+                        catch (Exception ex) { error = ex; dialog.Close(); }
+                    }));
+                }
+            }) { IsBackground = true };
+            watcher.Start();
             open();
-            timer.Stop();
-            timer.Dispose();
-            if (error != null) throw new Exception("in " + typeof(T).Name, error);
-            Assert.True(seen, typeof(T).Name + " was not shown");
+            done = true;
+            watcher.Join();
+            if (error != null) throw new Exception("in step " + next, error);
+            Assert.Equal(steps.Length, next);
+        }
+
+        /// <summary>A step for Modals: types path into a file dialog and presses Open (or Save).</summary>
+        public static Action<Form> File_Name(string path)
+        {
+            return d =>
+            {
+                d.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
+                d.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+        }
+
+        /// <summary>A step for Modals: presses the button with this text (a message box's Yes, OK...).</summary>
+        public static Action<Form> Answer(string button)
+        {
+            return d => d.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
         }
 
         /// <summary>Every pixel of a bitmap as [x, y, channel], through ImgController.</summary>
