@@ -1,8 +1,29 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+
 namespace ImageProcess
 {
-    // TEMPORARY placeholder until the real form lands.
-    public partial class BitPlaneSlicing : System.Windows.Forms.Form
+    public partial class BitPlaneSlicing : Form
     {
-        public BitPlaneSlicing() { }
+        public BitPlaneSlicing()
+        {
+            InitializeComponent();
+            // temp itself is only read: Main_Form takes it back as the picture when this closes.
+            ImgController cont = new ImgController(ImgController.temp);
+            Bitmap gray = cont.RGB_Filter(3);
+            // Both slicers lock the bitmap they are given, so each gets its own copy.
+            List<Bitmap> bits = cont.bitSlicing(new Bitmap(gray));
+            List<Bitmap> gray_codes = cont.grayCodeSlicing(new Bitmap(gray));
+
+            // Index i holds the plane of bit i, bit 0 being the least significant.
+            PictureBox[] bit_boxes = { bit_0, bit_1, bit_2, bit_3, bit_4, bit_5, bit_6, bit_7 };
+            PictureBox[] gray_boxes = { gray_0, gray_1, gray_2, gray_3, gray_4, gray_5, gray_6, gray_7 };
+            for (int i = 0; i < 8; i++)
+            {
+                bit_boxes[i].Image = bits[i];
+                gray_boxes[i].Image = gray_codes[i];
+            }
+        }
     }
 }

@@ -455,10 +455,13 @@ namespace ImageProcess
                     double next_x = x * Math.Cos(Math.PI * (deg / 180)) + y * Math.Sin(Math.PI * (deg / 180)) - (new_width - 1) / 2.0 * Math.Cos(Math.PI * (deg / 180)) - (new_height - 1) / 2.0 * Math.Sin(Math.PI * (deg / 180)) + (ori_width - 1) / 2.0;
                     double next_y = -x * Math.Sin(Math.PI * (deg / 180)) + y * Math.Cos(Math.PI * (deg / 180)) + (new_width - 1) / 2.0 * Math.Sin(Math.PI * (deg / 180))  - (new_height - 1) / 2.0 * Math.Cos(Math.PI * (deg / 180)) + (ori_height - 1) / 2.0;
 
-                    // The -0.001 lower bound lets through points that should be exactly 0 but come
-                    // out slightly negative from floating-point error. (int) truncates those to 0.
-                    if (-0.001 <= next_x && next_x <= ori_width - 1 && -0.001 <= next_y && next_y <= ori_height - 1)
+                    // The 0.001 margins let through points that should lie exactly on the first or
+                    // last row or column but come out slightly outside from floating-point error;
+                    // they are clamped onto it.
+                    if (-0.001 <= next_x && next_x <= ori_width - 1 + 0.001 && -0.001 <= next_y && next_y <= ori_height - 1 + 0.001)
                     {
+                        next_x = Math.Min(Math.Max(next_x, 0), ori_width - 1);
+                        next_y = Math.Min(Math.Max(next_y, 0), ori_height - 1);
                         int x_f = (int)next_x;
                         int y_f = (int)next_y;
                         int x_c = (int)Math.Ceiling(next_x);
