@@ -43,6 +43,7 @@ namespace ImageProcess
             this.bit_1 = new System.Windows.Forms.PictureBox();
             this.bit_label_1 = new System.Windows.Forms.Label();
             this.bit_0 = new System.Windows.Forms.PictureBox();
+            this.exit = new System.Windows.Forms.Button();
             this.bit_label_0 = new System.Windows.Forms.Label();
             this.gray_7 = new System.Windows.Forms.PictureBox();
             this.gray_label_7 = new System.Windows.Forms.Label();
@@ -414,12 +415,29 @@ namespace ImageProcess
             this.gray_label_0.Text = "Gray Bit 0";
             this.gray_label_0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
+            // exit
+            // 
+            this.exit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(42)))), ((int)(((byte)(40)))), ((int)(((byte)(60)))));
+            this.exit.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.exit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.exit.Font = new System.Drawing.Font("Jokerman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.exit.ForeColor = System.Drawing.Color.LavenderBlush;
+            this.exit.Location = new System.Drawing.Point(1155, 318);
+            this.exit.Name = "exit";
+            this.exit.Size = new System.Drawing.Size(113, 49);
+            this.exit.TabIndex = 32;
+            this.exit.Text = "Exit";
+            this.exit.UseVisualStyleBackColor = false;
+            this.exit.Click += new System.EventHandler(this.Exit_Click);
+            this.exit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.BitPlaneSlicing_KeyDown);
+            // 
             // BitPlaneSlicing
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(26)))), ((int)(((byte)(28)))), ((int)(((byte)(43)))));
-            this.ClientSize = new System.Drawing.Size(1280, 318);
+            this.ClientSize = new System.Drawing.Size(1280, 379);
+            this.Controls.Add(this.exit);
             this.Controls.Add(this.gray_0);
             this.Controls.Add(this.gray_label_0);
             this.Controls.Add(this.gray_1);
@@ -455,6 +473,7 @@ namespace ImageProcess
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.BitPlaneSlicing_KeyDown);
             this.Name = "BitPlaneSlicing";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
@@ -513,5 +532,6 @@ namespace ImageProcess
         private System.Windows.Forms.Label gray_label_1;
         private System.Windows.Forms.PictureBox gray_0;
         private System.Windows.Forms.Label gray_label_0;
+        private System.Windows.Forms.Button exit;
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
@@ -23,6 +24,19 @@ namespace ImageProcess
             {
                 bit_boxes[i].Image = bits[i];
                 gray_boxes[i].Image = gray_codes[i];
+            }
+        }
+
+        private void Exit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void BitPlaneSlicing_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                Exit_Click(sender, e);
             }
         }
     }

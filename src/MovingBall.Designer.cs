@@ -30,6 +30,7 @@ namespace ImageProcess
         {
             this.components = new System.ComponentModel.Container();
             this.show_img = new System.Windows.Forms.PictureBox();
+            this.exit = new System.Windows.Forms.Button();
             this.ball_timer = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.show_img)).BeginInit();
             this.SuspendLayout();
@@ -43,6 +44,22 @@ namespace ImageProcess
             this.show_img.TabIndex = 0;
             this.show_img.TabStop = false;
             // 
+            // exit
+            // 
+            this.exit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(42)))), ((int)(((byte)(40)))), ((int)(((byte)(60)))));
+            this.exit.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.exit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.exit.Font = new System.Drawing.Font("Jokerman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.exit.ForeColor = System.Drawing.Color.LavenderBlush;
+            this.exit.Location = new System.Drawing.Point(379, 384);
+            this.exit.Name = "exit";
+            this.exit.Size = new System.Drawing.Size(113, 49);
+            this.exit.TabIndex = 1;
+            this.exit.Text = "Exit";
+            this.exit.UseVisualStyleBackColor = false;
+            this.exit.Click += new System.EventHandler(this.Exit_Click);
+            this.exit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MovingBall_KeyDown);
+            // 
             // ball_timer
             // 
             this.ball_timer.Enabled = true;
@@ -54,11 +71,13 @@ namespace ImageProcess
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(26)))), ((int)(((byte)(28)))), ((int)(((byte)(43)))));
-            this.ClientSize = new System.Drawing.Size(504, 384);
+            this.ClientSize = new System.Drawing.Size(504, 445);
+            this.Controls.Add(this.exit);
             this.Controls.Add(this.show_img);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MovingBall_KeyDown);
             this.Name = "MovingBall";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
@@ -73,5 +92,6 @@ namespace ImageProcess
 
         private System.Windows.Forms.PictureBox show_img;
         private System.Windows.Forms.Timer ball_timer;
+        private System.Windows.Forms.Button exit;
     }
 }

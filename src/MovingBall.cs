@@ -61,5 +61,18 @@ namespace ImageProcess
             // A dialog is only hidden when it closes, so the timer has to be stopped here.
             ball_timer.Stop();
         }
+
+        private void Exit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void MovingBall_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                Exit_Click(sender, e);
+            }
+        }
     }
 }
