@@ -67,6 +67,26 @@ namespace ImageProcess.Tests
         }
 
         [Fact]
+        public void Backward_rotation_by_90_keeps_every_edge_pixel()
+        {
+            using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
+            {
+                var white = new Bitmap(320, 240);
+                using (var g = Graphics.FromImage(white)) g.Clear(Color.White);
+                Ui.Set(form, "real_img", white);
+                Ui.Dialog<AdjustDegree>(() => Ui.Click(form, "nedtivieRotationToolStripMenuItem"), d =>
+                {
+                    Ui.Get<TrackBar>(d, "degree_bar").Value = 90;
+                    Ui.Press(d, "submit");
+                });
+                int[,,] res = Ui.Pixels(Ui.RealImg(form));
+                for (int y = 0; y < 320; y++)
+                    for (int x = 0; x < 240; x++)
+                        Assert.Equal(255, res[x, y, 0]);
+            }
+        }
+
+        [Fact]
         public void Shear_x_widens_the_picture()
         {
             using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
