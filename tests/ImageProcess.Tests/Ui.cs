@@ -18,6 +18,15 @@ namespace ImageProcess.Tests
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
+        /// <summary>
+        /// Mono's file dialog falls back to the Desktop folder when the folder it remembers is
+        /// gone, and warns in a modal box when that is missing too; the folder is made first.
+        /// </summary>
+        static Ui()
+        {
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop, Environment.SpecialFolderOption.DoNotVerify));
+        }
+
         /// <summary>A sample file from ../shared/samples beside the checkout.</summary>
         public static string Sample(string name)
         {
