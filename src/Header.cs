@@ -28,9 +28,9 @@ namespace ImageProcess
 
         public Header(string FilePath)
         {
-            // Reads the whole file but keeps only the first 128 bytes; a file shorter than 128
-            // bytes makes Array.Copy throw.
-            Array.Copy(File.ReadAllBytes(FilePath), imageHeader, 128);
+            // Reads the whole file but keeps only the first 128 bytes; a shorter file leaves the
+            // rest zero, so its Manufacturer check fails.
+            Array.Copy(File.ReadAllBytes(FilePath), imageHeader, Math.Min(new FileInfo(FilePath).Length, 128));
         }
 
 

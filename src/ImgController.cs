@@ -287,10 +287,10 @@ namespace ImageProcess
             {
                 for (int x = 0; x < new_width; x++)
                 {
-                    // At zoom 2, x = 3 maps to Math.Round(1.5) = 2 and x = 1 maps to
-                    // Math.Round(0.5) = 0. This is banker's rounding, not always rounding up.
-                    int loc_x = (int)Math.Round(x * (1 / zoom_value));
-                    int loc_y = (int)Math.Round(y * (1 / zoom_value));
+                    // At zoom 2, x = 2 and x = 3 map to Math.Floor(1.0) = Math.Floor(1.5) = 1, so
+                    // each pixel is repeated twice.
+                    int loc_x = (int)Math.Floor(x * (1 / zoom_value));
+                    int loc_y = (int)Math.Floor(y * (1 / zoom_value));
                     // Rounding near the right or bottom edge can reach ori_width or ori_height, so
                     // the index is clamped to the last pixel.
                     if (loc_x > (ori_width - 1)) loc_x = ori_width - 1;
@@ -478,7 +478,7 @@ namespace ImageProcess
                         double alpha_x2 = yA - next_y;
 
                         // On a grid line the four-point blend would give zero total weight, so the
-                        // floor pixel is copied instead.
+                        // nearest pixel is copied instead.
                         if ((alpha_y1 != 0) && (alpha_y2 != 0) && (alpha_x1 != 0) && (alpha_x2 != 0))
                         {
                             byte red_1 = (byte)ori_img_data[x_f, y_f, 0];
@@ -505,9 +505,9 @@ namespace ImageProcess
                         }
                         else
                         {
-                            new_img_data[x, y, 0] = ori_img_data[x_f, y_f, 0];
-                            new_img_data[x, y, 1] = ori_img_data[x_f, y_f, 1];
-                            new_img_data[x, y, 2] = ori_img_data[x_f, y_f, 2];
+                            new_img_data[x, y, 0] = ori_img_data[(int)Math.Round(next_x), (int)Math.Round(next_y), 0];
+                            new_img_data[x, y, 1] = ori_img_data[(int)Math.Round(next_x), (int)Math.Round(next_y), 1];
+                            new_img_data[x, y, 2] = ori_img_data[(int)Math.Round(next_x), (int)Math.Round(next_y), 2];
                         }
                     }
                 }
@@ -1608,9 +1608,9 @@ namespace ImageProcess
                         // For the values 10, 20, 30, 40, 200: A = 30 and B = 30, so M = 30. The
                         // single outlier at 200 has no effect.
                         int M = (A + B) / 2;
-                        new_img_data[x - 1, y - 1, 0] = M;
-                        new_img_data[x - 1, y - 1, 1] = M;
-                        new_img_data[x - 1, y - 1, 2] = M;
+                        new_img_data[x, y, 0] = M;
+                        new_img_data[x, y, 1] = M;
+                        new_img_data[x, y, 2] = M;
                     }
                 }
             }

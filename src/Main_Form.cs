@@ -359,7 +359,6 @@ namespace ImageProcess
 
                 //initial picturebox and save
                 show_img.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Show_img_MouseMove);
-                show_img.Size = new Size(dis_img.Width, dis_img.Height);
                 //change state
                 processToolStripMenuItem.Enabled = true;
                 editToolStripMenuItem.Enabled = true;
@@ -422,7 +421,6 @@ namespace ImageProcess
 
                 //initial picturebox and save
                 show_img.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Show_img_MouseMove);
-                show_img.Size = new Size(dis_img.Width, dis_img.Height);
                 //change state
                 processToolStripMenuItem.Enabled = true;
                 editToolStripMenuItem.Enabled = true;
@@ -783,7 +781,7 @@ namespace ImageProcess
 
         /// <summary>
         /// Fills all_lines_start/all_lines_end with the closed polygon in image coordinates: the
-        /// crossing point, segment start_id's end, the segments between, and segment end_id's end
+        /// crossing point, segment start_id's end, the segments between, and segment end_id's start
         /// back to the crossing point.
         /// </summary>
         private int[] add_all_lines_to_list(int start_id, int end_id,Point p)
@@ -807,7 +805,7 @@ namespace ImageProcess
             }
 
             all_lines_end.Add(new Point(Convert.ToInt32(p.X / scale_x), Convert.ToInt32(p.Y / scale_y)));
-            all_lines_start.Add(new Point(Convert.ToInt32(end_lines.ElementAt(end_id).Key / scale_x), Convert.ToInt32(end_lines.ElementAt(end_id).Value / scale_y)));
+            all_lines_start.Add(new Point(Convert.ToInt32(start_lines.ElementAt(end_id).Key / scale_x), Convert.ToInt32(start_lines.ElementAt(end_id).Value / scale_y)));
 
             for (int i = 0; i < all_lines_start.Count; i++)
             {
@@ -934,10 +932,10 @@ namespace ImageProcess
         {
             if (can_draw)
             {
-                // Clamps the selection end to the picture box bounds.
-                if (e.X > show_img.Width)
+                // Clamps the selection end to the last drawn pixel of the picture box.
+                if (e.X > show_img.Width - 1)
                 {
-                    cur_pos.X = show_img.Width;
+                    cur_pos.X = show_img.Width - 1;
                 }
                 else if (e.X < 0)
                 {
@@ -948,9 +946,9 @@ namespace ImageProcess
                     cur_pos.X = e.X;
                 }
 
-                if (e.Y > show_img.Height)
+                if (e.Y > show_img.Height - 1)
                 {
-                    cur_pos.Y = show_img.Height;
+                    cur_pos.Y = show_img.Height - 1;
                 }
                 else if (e.Y < 0)
                 {
@@ -982,10 +980,8 @@ namespace ImageProcess
             {
                 // Maps the display position to image pixels. Example: at 50 % scale, display x 300
                 // is image x 600.
-                x = Convert.ToInt32(Convert.ToDouble(e.X) / scale_x);
-                y = Convert.ToInt32(Convert.ToDouble(e.Y) / scale_y);
-                // Near the right or bottom edge, rounding can reach Width or Height; GetPixel then
-                // throws and the status bar is not updated.
+                x = (int)(Convert.ToDouble(e.X) / scale_x);
+                y = (int)(Convert.ToDouble(e.Y) / scale_y);
                 Color real_pix = real_img.GetPixel(x, y);
                 // Stores the hovered colour for the colour dialog opened by a double click.
                 ImgController.rgb = real_pix;
@@ -1002,10 +998,10 @@ namespace ImageProcess
             ImgController ctrler = new ImgController(real_img);
             // start_pos and cur_pos are overwritten with image coordinates, so they no longer
             // match the display after this.
-            start_pos.X = Convert.ToInt32(Convert.ToDouble(start_pos.X) / scale_x);
-            start_pos.Y = Convert.ToInt32(Convert.ToDouble(start_pos.Y) / scale_y);
-            cur_pos.X = Convert.ToInt32(Convert.ToDouble(cur_pos.X) / scale_x);
-            cur_pos.Y = Convert.ToInt32(Convert.ToDouble(cur_pos.Y) / scale_y);
+            start_pos.X = (int)(Convert.ToDouble(start_pos.X) / scale_x);
+            start_pos.Y = (int)(Convert.ToDouble(start_pos.Y) / scale_y);
+            cur_pos.X = (int)(Convert.ToDouble(cur_pos.X) / scale_x);
+            cur_pos.Y = (int)(Convert.ToDouble(cur_pos.Y) / scale_y);
             int[,,] ctc_img = ctrler.Cut_RGB(draw_type, start_pos.X, start_pos.Y, cur_pos.X, cur_pos.Y);
             return ctrler.Set_RGB_Data(ctc_img);
         }

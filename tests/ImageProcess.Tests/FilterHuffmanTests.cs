@@ -128,6 +128,26 @@ namespace ImageProcess.Tests
         }
 
         [Fact]
+        public void Pseudo_median_keeps_an_edge_in_place()
+        {
+            using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
+            {
+                // Dark up to column 3, light from column 4. Noise only reaches pixels 7 or more
+                // from every side, so the pixels checked here keep their value.
+                Ui.Set(form, "real_img", Image(30, 30, (x, y) => x < 4 ? 0 : 200));
+                Ui.Dialog<LowPassFilter>(() => Ui.Click(form, "lowpassToolStripMenuItem"), d =>
+                {
+                    Ui.Get<RadioButton>(d, "pseudo_median").Checked = true;
+                    Ui.Press(d, "process_btn");
+                    int[,,] res = Ui.Pixels(Ui.Get<Bitmap>(d, "res_img"));
+                    for (int y = 1; y < 6; y++)
+                        for (int x = 1; x < 6; x++)
+                            Assert.Equal(x < 4 ? 0 : 200, res[x, y, 0]);
+                });
+            }
+        }
+
+        [Fact]
         public void Lowpass_save_leaves_no_submit_for_the_next_dialog()
         {
             using (var form = Ui.Open(Ui.Sample("logo24.pcx")))

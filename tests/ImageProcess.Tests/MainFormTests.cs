@@ -40,12 +40,14 @@ namespace ImageProcess.Tests
         public void Open_image_shows_it_with_its_size_and_Reset_brings_it_back()
         {
             string png = Path.Combine(Path.GetTempPath(), "open_image.png");
-            Image_Of(4, 2, (x, y) => Color.FromArgb(10 * x, 20 * y, 200)).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            Image_Of(4, 3, (x, y) => Color.FromArgb(10 * x, 20 * y, 200)).Save(png, System.Drawing.Imaging.ImageFormat.Png);
             using (var form = new Main_Form())
             {
                 form.Show();
                 Ui.Modals(() => Ui.Click(form, "toolStripOpenImg"), Ui.File_Name(png));
-                Assert.StartsWith("4 x 2   ", Ui.Get<StatusBar>(form, "statusBar1").Panels[2].Text);
+                Assert.StartsWith("4 x 3   ", Ui.Get<StatusBar>(form, "statusBar1").Panels[2].Text);
+                // Enlarged to 1024 x 768, the box is shrunk to fit 630 high.
+                Assert.Equal(new Size(840, 630), Ui.Get<PictureBox>(form, "show_img").Size);
                 Assert.Equal(Color.FromArgb(30, 20, 200), At(Ui.RealImg(form), 3, 1));
 
                 Ui.Click(form, "invertFilterToolStripMenuItem");
@@ -110,6 +112,34 @@ namespace ImageProcess.Tests
             }
         }
 
+        [Fact]
+        public void Mouse_maps_to_the_drawn_pixel_and_a_cut_past_the_edge_ends_on_the_last_one()
+        {
+            using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
+            {
+                // 320 x 240 fills an 840 x 630 box: each pixel is 2.625 display pixels wide.
+                var box = Ui.Get<PictureBox>(form, "show_img");
+                Assert.Equal(new Size(840, 630), box.Size);
+                Ui.Set(form, "real_img", Image_Of(320, 240, (x, y) => Color.FromArgb(x % 256, y, 100)));
+                var panels = Ui.Get<StatusBar>(form, "statusBar1").Panels;
+                // Display (15, 12) and (28, 23) lie in the right half of pixels (5, 4) and (10, 8);
+                // (839, 629) lies in the last pixel.
+                Ui.Mouse(box, "MouseMove", 15, 12);
+                Assert.Equal("Pixel (5 , 4) ", panels[0].Text);
+                Ui.Mouse(box, "MouseMove", 839, 629);
+                Assert.Equal("Pixel (319 , 239) ", panels[0].Text);
+
+                Ui.Click(form, "rectangleToolStripMenuItem");
+                Ui.Mouse(box, "MouseDown", 28, 23);
+                Ui.Mouse(box, "MouseMove", 2000, 2000);
+                Ui.Mouse(box, "MouseUp", 2000, 2000);
+                Bitmap cut = Ui.RealImg(form);
+                Assert.Equal(new Size(310, 232), cut.Size);
+                Assert.Equal(Color.FromArgb(10, 8, 100), At(cut, 0, 0));
+                Assert.Equal(Color.FromArgb(319 % 256, 239, 100), At(cut, 309, 231));
+            }
+        }
+
         static Bitmap Cut(string item, Point from, Point to, params Point[] more)
         {
             using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
@@ -160,6 +190,12 @@ namespace ImageProcess.Tests
             Assert.Equal(new Size(320, 240), cut.Size);
             Assert.Equal(Color.FromArgb(84, 68, 100), At(cut, 84, 68));
             Assert.Equal(Color.FromArgb(0, 0, 0), At(cut, 10, 10));
+            // The third stroke runs on past the crossing, above the first stroke; that tail is cut
+            // away.
+            int[,,] p = Ui.Pixels(cut);
+            for (int y = 0; y < 40; y++)
+                for (int x = 0; x < 320; x++)
+                    Assert.Equal(0, p[x, y, 0] + p[x, y, 1] + p[x, y, 2]);
         }
 
         [Fact]

@@ -86,16 +86,19 @@ namespace ImageProcess.Tests
         }
 
         [Fact]
-        public void A_file_that_is_not_PCX_is_refused()
+        public void A_file_that_is_not_PCX_is_refused_even_if_shorter_than_a_header()
         {
             string text = Path.Combine(Path.GetTempPath(), "text.pcx");
-            File.WriteAllText(text, new string('x', 200));
-            using (var form = new Main_Form())
+            foreach (int length in new[] { 200, 20 })
             {
-                form.Show();
-                Ui.Modals(() => Ui.Click(form, "openToolStripMenuItem"), Ui.File_Name(text), Ui.Answer("OK"));
-                Assert.Contains("Faild Image", form.Text);
-                Assert.Null(Ui.RealImg(form));
+                File.WriteAllText(text, new string('x', length));
+                using (var form = new Main_Form())
+                {
+                    form.Show();
+                    Ui.Modals(() => Ui.Click(form, "openToolStripMenuItem"), Ui.File_Name(text), Ui.Answer("OK"));
+                    Assert.Contains("Faild Image", form.Text);
+                    Assert.Null(Ui.RealImg(form));
+                }
             }
         }
 

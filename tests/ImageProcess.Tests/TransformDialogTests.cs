@@ -37,18 +37,33 @@ namespace ImageProcess.Tests
         }
 
         [Fact]
-        public void Enlarge_by_duplication_doubles_the_size()
+        public void Enlarge_by_duplication_doubles_the_size_and_every_pixel()
         {
             using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
             {
+                Ui.Set(form, "real_img", Gradient(6, 4));
                 Ui.Dialog<AdjustZoom>(() => Ui.Click(form, "simpleToolStripMenuItem"), d =>
                 {
                     Assert.Equal("Zoom - Duplication", d.Text);
                     Ui.Get<NumericUpDown>(d, "zoom_value").Value = 2;
                     Ui.Press(d, "submit");
                 });
-                Assert.Equal(new Size(640, 480), Ui.RealImg(form).Size);
+                Assert.Equal(new Size(12, 8), Ui.RealImg(form).Size);
+                int[,,] res = Ui.Pixels(Ui.RealImg(form));
+                for (int y = 0; y < 8; y++)
+                    for (int x = 0; x < 12; x++)
+                        Assert.Equal(new[] { 4 * (x / 2), 6 * (y / 2) }, new[] { res[x, y, 0], res[x, y, 1] });
             }
+        }
+
+        /// <summary>Pixel (x, y) has red 4 * x and green 6 * y.</summary>
+        private static Bitmap Gradient(int w, int h)
+        {
+            var img = new Bitmap(w, h);
+            for (int y = 0; y < h; y++)
+                for (int x = 0; x < w; x++)
+                    img.SetPixel(x, y, Color.FromArgb(4 * x, 6 * y, 255));
+            return img;
         }
 
         [Fact]
@@ -67,22 +82,27 @@ namespace ImageProcess.Tests
         }
 
         [Fact]
-        public void Backward_rotation_by_90_keeps_every_edge_pixel()
+        public void Backward_rotation_by_90_moves_every_pixel_edges_included()
         {
             using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
             {
-                var white = new Bitmap(320, 240);
-                using (var g = Graphics.FromImage(white)) g.Clear(Color.White);
-                Ui.Set(form, "real_img", white);
+                Ui.Set(form, "real_img", Gradient(64, 40));
                 Ui.Dialog<AdjustDegree>(() => Ui.Click(form, "nedtivieRotationToolStripMenuItem"), d =>
                 {
                     Ui.Get<TrackBar>(d, "degree_bar").Value = 90;
                     Ui.Press(d, "submit");
                 });
+                // Pixel (x, y) of the 40 x 64 result comes from pixel (y, 39 - x); a blend whose
+                // weight is all but 1 on that pixel may come out one level lower.
                 int[,,] res = Ui.Pixels(Ui.RealImg(form));
-                for (int y = 0; y < 320; y++)
-                    for (int x = 0; x < 240; x++)
-                        Assert.Equal(255, res[x, y, 0]);
+                Assert.Equal(new[] { 40, 64 }, new[] { res.GetLength(0), res.GetLength(1) });
+                for (int y = 0; y < 64; y++)
+                    for (int x = 0; x < 40; x++)
+                    {
+                        Assert.InRange(4 * y - res[x, y, 0], 0, 1);
+                        Assert.InRange(6 * (39 - x) - res[x, y, 1], 0, 1);
+                        Assert.InRange(255 - res[x, y, 2], 0, 1);
+                    }
             }
         }
 
