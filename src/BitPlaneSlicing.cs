@@ -10,7 +10,7 @@ namespace ImageProcess
         public BitPlaneSlicing()
         {
             InitializeComponent();
-            // temp itself is only read: Main_Form takes it back as the picture when this closes.
+            // temp itself is only read, and the picture is left as it was when this closes.
             ImgController cont = new ImgController(ImgController.temp);
             Bitmap gray = cont.RGB_Filter(3);
             // Both slicers lock the bitmap they are given, so each gets its own copy.

@@ -130,6 +130,7 @@ namespace ImageProcess
             }
             // The lock is on a private copy of img, so img itself is never changed by this read.
             dll.UnlockBits(bmpData);
+            dll.Dispose();
             return rgb;
         }
         //根據rgb數組設定bitmap值
@@ -264,6 +265,7 @@ namespace ImageProcess
                 }
             }
             dll.UnlockBits(bmpData);
+            dll.Dispose();
             return rgb;
         }
 
@@ -1370,13 +1372,15 @@ namespace ImageProcess
                             }
                             newValue += dataValue[i];
                         }
-                        newValue /= (dataSize - 1);
+                        // The plus shape has 8 entries besides its centre, whatever mask_size is.
+                        newValue /= 8;
                     }
 
                     //計算領域值與平均值的閥值是否大於ratio，若是則更新當前值
                     if (Math.Abs(dataValue[centerIndex] - newValue) > threshold)
                     {
-                        int iMargin = (mask_size / 2);
+                        // The plus shape's centre is 2 pixels in on both axes.
+                        int iMargin = (mask_type == 1) ? 2 : (mask_size / 2);
                         rgb_data[x + iMargin, y + iMargin, 0] = newValue;
                         rgb_data[x + iMargin, y + iMargin, 1] = newValue;
                         rgb_data[x + iMargin, y + iMargin, 2] = newValue;
@@ -1438,9 +1442,8 @@ namespace ImageProcess
                     }
                     else
                     {
-                        // The 9 plus-shape entries are averaged. When mask_size is 3, dataSize is
-                        // 9, so the divisor matches.
-                        size = dataSize;
+                        // The 9 plus-shape entries are averaged, whatever mask_size is.
+                        size = 9;
                         dataValue[0] = rgb_data[x + 2, y + 0, 0];
                         dataValue[1] = rgb_data[x + 2, y + 1, 0];
                         dataValue[2] = rgb_data[x + 2, y + 2, 0];
@@ -1534,9 +1537,9 @@ namespace ImageProcess
                         dataValue[7] = rgb_data[x + 3, y + 2, 0];
                         dataValue[8] = rgb_data[x + 4, y + 2, 0];
 
-                        // Sorting the 9 plus-shape values sorts all 9 entries when mask_size is 3,
-                        // and index 4 is then their median.
-                        Array.Sort(dataValue);
+                        // Only the 9 plus-shape values are sorted, and index 4 is then their
+                        // median.
+                        Array.Sort(dataValue, 0, 9);
                         newValue = dataValue[4];
                         
                         rgb_data[x + 2, y + 2, 0] = newValue;
@@ -1789,9 +1792,9 @@ namespace ImageProcess
                     temp2 += (ori_img_data[x + 1, y - 1, 0] + ori_img_data[x + 1, y, 0] + ori_img_data[x + 1, y + 1, 0]);
                     temp2 -= (ori_img_data[x - 1, y - 1, 0] + ori_img_data[x - 1, y, 0] + ori_img_data[x - 1, y + 1, 0]);
 
-                    // Using the sum means gradients in opposite directions can cancel. A vertical
-                    // difference of +90 and a horizontal one of -90 give 0.
-                    int tempResult = Math.Abs(temp + temp2);
+                    // The magnitudes are added, so a vertical difference of +90 and a horizontal
+                    // one of -90 give 180 rather than cancelling.
+                    int tempResult = Math.Abs(temp) + Math.Abs(temp2);
                     if (tempResult > 255) tempResult = 255;
                     new_img_data[x, y, 0] = tempResult;
                     new_img_data[x, y, 1] = tempResult;

@@ -122,7 +122,8 @@ namespace ImageProcess
             int width = 0;
             if (loc_img.Width > 560 || loc_img.Height > 467)
             {
-                if (loc_img.Width >= loc_img.Height && loc_img.Width >= 560)
+                // The side that overflows the box by the larger ratio is fitted to it.
+                if (loc_img.Width * 467 >= loc_img.Height * 560)
                 {
                     height = Convert.ToInt32(Convert.ToDouble(560) / Convert.ToDouble(loc_img.Width) * Convert.ToDouble(loc_img.Height)); ;
                     width = 560;
@@ -140,7 +141,7 @@ namespace ImageProcess
             }
             else if (loc_img.Width < 560 || loc_img.Height < 467)
             {
-                if (loc_img.Width <= loc_img.Height && loc_img.Width < 560)
+                if (loc_img.Width * 467 <= loc_img.Height * 560)
                 {
                     width = Convert.ToInt32(Convert.ToDouble(467) / Convert.ToDouble(loc_img.Height) * Convert.ToDouble(loc_img.Width));
                     height = 467;
@@ -158,6 +159,9 @@ namespace ImageProcess
             }
             else
             {
+                // Exactly 560x467 is shown at 100 %.
+                scale_x = 1;
+                scale_y = 1;
                 dis_img = new Bitmap(loc_img);
             }
             show_img.Image = dis_img;
@@ -175,7 +179,7 @@ namespace ImageProcess
                 case Action.first_point:
 
                     // The marker colour is written into color itself, so it shows in the picture
-                    // and stays there until flush runs.
+                    // until the copy starts.
                     color[x, y, 0] = 255;
                     color[x, y, 1] = 0;
                     color[x, y, 2] = 0;
@@ -195,6 +199,13 @@ namespace ImageProcess
                     now_act = Action.prepare;
                     break;
                 case Action.prepare:
+                    // The markers are taken out of color before the copy starts, so the stroke
+                    // neither copies nor saves them.
+                    for (int c = 0; c < 3; c++)
+                    {
+                        color[first_x, first_y, c] = color_info[first_x, first_y, c];
+                        color[second_x, second_y, c] = color_info[second_x, second_y, c];
+                    }
                     show_status.Text = "In action.";
                     now_act = Action.action;
                     break;
@@ -211,9 +222,11 @@ namespace ImageProcess
                     break;
             }
             // Redraws from color after every click, including a reset. The bitmap is full size and
-            // the picture box zooms it down to fit.
-            dis_img = new Bitmap(cont.Set_RGB_Data(color));
+            // the picture box zooms it down to fit; the one it replaces is released.
+            Bitmap old_img = dis_img;
+            dis_img = cont.Set_RGB_Data(color);
             show_img.Image = dis_img;
+            old_img.Dispose();
         }
 
         private void Show_img_MouseMove(object sender, MouseEventArgs e)
@@ -248,8 +261,10 @@ namespace ImageProcess
                         color[second_x + 2 + diff_x, second_y + diff_y, 1] = color[first_x + 2 + diff_x, first_y + diff_y, 1];
                         color[second_x + 2 + diff_x, second_y + diff_y, 2] = color[first_x + 2 + diff_x, first_y + diff_y, 2];
 
-                        dis_img = new Bitmap(cont.Set_RGB_Data(color));
+                        Bitmap old_img = dis_img;
+                        dis_img = cont.Set_RGB_Data(color);
                         show_img.Image = dis_img;
+                        old_img.Dispose();
                     }
                     catch
                     {

@@ -689,7 +689,8 @@ namespace ImageProcess
             this.magicWandToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.magicWandToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("magicWandToolStripMenuItem.Image")));
             this.magicWandToolStripMenuItem.Name = "magicWandToolStripMenuItem";
-            this.magicWandToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.M)));
+            this.magicWandToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) 
+            | System.Windows.Forms.Keys.M)));
             this.magicWandToolStripMenuItem.Size = new System.Drawing.Size(248, 22);
             this.magicWandToolStripMenuItem.Text = "Magic Wand          ";
             this.magicWandToolStripMenuItem.Click += new System.EventHandler(this.MagicWandToolStripMenuItem_Click);
@@ -883,7 +884,7 @@ namespace ImageProcess
         /// </summary>
         private System.Windows.Forms.ToolStripMenuItem alphaToolStripMenuItem1;
         /// <summary>
-        /// This item and magicWandToolStripMenuItem both use Ctrl+M as their shortcut.
+        /// Uses Ctrl+M; Magic Wand uses Ctrl+Shift+M.
         /// </summary>
         private System.Windows.Forms.ToolStripMenuItem missAlignmentToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem movingBallToolStripMenuItem;

@@ -67,8 +67,8 @@ namespace ImageProcess
         private string header_text = "";
 
         /// <summary>
-        /// Resets the form before a PCX file is opened: display scale, status bar, shared
-        /// ImgController histogram and zoom state, the undo stack and the menu enable flags.
+        /// Resets the form before a PCX file or an image is opened: display scale, status bar,
+        /// shared ImgController histogram and zoom state, the undo stack and the menu enable flags.
         /// </summary>
         private void ClearAll()
         {
@@ -166,6 +166,8 @@ namespace ImageProcess
             else
             {
                 // Only an image of exactly 1024 x 630 reaches this branch; it is shown at 100 %.
+                scale_x = 1;
+                scale_y = 1;
                 dis_img = new Bitmap(loc_img);
                 w_scale = Math.Round(100.0);
             }
@@ -276,7 +278,10 @@ namespace ImageProcess
             try
             {
                 // alpha_img may be null or already disposed, so any exception here is ignored.
-                // Disposing it ends any blend that is still showing.
+                // Disposing it ends any blend that is still showing, and the fade stops with it.
+                alpha_timer.Enabled = false;
+                alpha_value = idx = 0;
+                isAlpha = false;
                 alpha_img.Dispose();
             }
             catch { }
@@ -298,6 +303,9 @@ namespace ImageProcess
             Adjust(real_img);
             try
             {
+                alpha_timer.Enabled = false;
+                alpha_value = idx = 0;
+                isAlpha = false;
                 alpha_img.Dispose();
             }
             catch { }
@@ -352,18 +360,27 @@ namespace ImageProcess
                 file_path = openFileDialog1.FileName;
 
                 //////////////
-                real_img = new Bitmap(file_path);
+                // The previous image's state and undo steps go, as when a PCX file is opened.
+                ClearAll();
+                // A copy is kept, so the file is not held open.
+                using (Bitmap file_img = new Bitmap(file_path))
+                {
+                    real_img = new Bitmap(file_img);
+                }
                 origin_img = new Bitmap(real_img);
                 Adjust(real_img);
                 show_img.Show();
 
                 //initial picturebox and save
+                show_img.MouseMove -= new System.Windows.Forms.MouseEventHandler(this.Show_img_MouseMove);
                 show_img.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Show_img_MouseMove);
                 //change state
                 processToolStripMenuItem.Enabled = true;
                 editToolStripMenuItem.Enabled = true;
                 resetToolStripMenuItem.Enabled = true;
                 saveToolStripMenuItem.Enabled = true;
+                // The palette view reads a PCX file's palette, which this file has not.
+                viewPaletteToolStripMenuItem.Enabled = false;
                 //////////////
 
             }
@@ -420,6 +437,7 @@ namespace ImageProcess
                 show_img.Show();
 
                 //initial picturebox and save
+                show_img.MouseMove -= new System.Windows.Forms.MouseEventHandler(this.Show_img_MouseMove);
                 show_img.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Show_img_MouseMove);
                 //change state
                 processToolStripMenuItem.Enabled = true;
@@ -623,8 +641,8 @@ namespace ImageProcess
                 if (anyToolStripMenuItem.Checked){
                     sw = true;
                     // X is a dictionary key, so a new start point is skipped if its X is already
-                    // used or its Y already appears among the values. Start and end lists can then
-                    // fall out of step.
+                    // used or its Y already appears among the values; Show_img_MouseUp then skips
+                    // the segment's end too.
                     if (!start_lines.ContainsKey(start_pos.X) && !start_lines.ContainsValue(start_pos.Y))
                     {
                         start_lines.Add(start_pos.X, start_pos.Y);
@@ -663,19 +681,19 @@ namespace ImageProcess
                 cur_pos.X = e.X;
                 cur_pos.Y = e.Y;
 
-                // The same key and value rule as for start points applies, so segments whose ends
-                // share an X or a Y are not stored.
-                if (!end_lines.ContainsKey(cur_pos.X) && !end_lines.ContainsValue(cur_pos.Y))
+                // The same key and value rule as for start points applies. A segment is kept only
+                // when both its start and its end are stored, so the lists stay in step.
+                if (start_lines.Count > end_lines.Count && !end_lines.ContainsKey(cur_pos.X) && !end_lines.ContainsValue(cur_pos.Y))
                 {
                     end_lines.Add(cur_pos.X, cur_pos.Y);
                 }
+                start_lines = start_lines.Take(end_lines.Count).ToDictionary(kvp => kvp.Key, kvp => kvp.Value);
 
                 for (int i = 0; i < start_lines.Count; i++)
                 {
                     KeyValuePair<int, int> start_kvp = start_lines.ElementAt(i);
                     // ElementAt relies on the dictionary keeping insertion order, with no removals
-                    // between adds, so the i-th start and end belong to the same segment. If
-                    // end_lines is shorter, this throws and ends the handler.
+                    // between adds, so the i-th start and end belong to the same segment.
                     KeyValuePair<int, int> end_kvp = end_lines.ElementAt(i);
                     Point start_point = new Point(start_kvp.Key, start_kvp.Value);
                     Point end_point = new Point(end_kvp.Key, end_kvp.Value);
@@ -684,7 +702,11 @@ namespace ImageProcess
 
                     //畫圖
                     myGraphics = Graphics.FromImage(show_img.Image);
-                    myGraphics.DrawLine(new Pen(Color.LightCyan, 3), start_point, end_point);
+                    using (Pen pen = new Pen(Color.LightCyan, 3))
+                    {
+                        myGraphics.DrawLine(pen, start_point, end_point);
+                    }
+                    myGraphics.Dispose();
 
                 }
                 //計算端點
@@ -910,17 +932,24 @@ namespace ImageProcess
                 {
                     e.Graphics.DrawEllipse(pen, Math.Min(start_pos.X, cur_pos.X), Math.Min(start_pos.Y, cur_pos.Y), Math.Abs(start_pos.X - cur_pos.X), Math.Abs(start_pos.Y - cur_pos.Y));
                 }
+                pen.Dispose();
             }
 
             if (can_draw && anyToolStripMenuItem.Checked)
             {
-                e.Graphics.DrawLine(new Pen(Color.LightCyan, 3), start_pos, cur_pos);
+                using (Pen pen = new Pen(Color.LightCyan, 3))
+                {
+                    e.Graphics.DrawLine(pen, start_pos, cur_pos);
+                }
             }
 
             // Draws the free-form segment currently being dragged.
             if (sw)
             {
-                e.Graphics.DrawLine(new Pen(Color.LightCyan, 3), start_pos, cur_pos);
+                using (Pen pen = new Pen(Color.LightCyan, 3))
+                {
+                    e.Graphics.DrawLine(pen, start_pos, cur_pos);
+                }
             }
         }
 
@@ -1286,8 +1315,13 @@ namespace ImageProcess
             ImgController.temp = new Bitmap(real_img);
             BitPlaneSlicing bitPlaneSlicingForm = new BitPlaneSlicing();
             bitPlaneSlicingForm.ShowDialog();
-            // The undo entry and the result are taken whether or not the dialog was confirmed,
-            // because submit is not checked here.
+            // The undo entry and the result are taken only when the dialog was confirmed.
+            if (ImgController.submit == false)
+            {
+                return;
+            }
+            ImgController.submit = false;
+
             Un_Do_Save(real_img);
             real_img = new Bitmap(ImgController.temp);
             Adjust(real_img);

@@ -27,9 +27,12 @@ namespace ImageProcess
             cont = new ImgController(ori);
             gray = new Bitmap(cont.RGB_Filter(3));
             otsu_val = cont.Get_Thresholding_Otsu(gray);
+            // The copies made above are released as the thresholded images replace them.
+            otsu.Dispose();
             otsu = set_value_Img(otsu_val);
             // The slider starts at 0, so the dynamic image starts all white, matching the bar's
             // value.
+            dyna.Dispose();
             dyna = set_value_Img(0);
 
             show_otsu_img.Image = otsu;
@@ -41,8 +44,10 @@ namespace ImageProcess
 
         private void Dynamic_bar_Scroll(object sender, EventArgs e)
         {
+            Bitmap old_dyna = dyna;
             dyna = this.set_value_Img(dynamic_bar.Value);
             show_dynamic_img.Image = dyna;
+            old_dyna.Dispose();
             show_dynamic_res.Text = "Dynamic Result : " + dynamic_bar.Value.ToString();
         }
 

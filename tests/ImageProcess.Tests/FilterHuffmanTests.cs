@@ -65,6 +65,21 @@ namespace ImageProcess.Tests
         }
 
         [Fact]
+        public void Prewitt_keeps_an_edge_whose_gradients_have_opposite_signs()
+        {
+            // 200 in the top-right 4x4 of an 8x8 image: at (3,4) the vertical difference is -150
+            // and the horizontal one +150.
+            ImgController.temp = Image(8, 8, (x, y) => x >= 4 && y < 4 ? 200 : 50);
+            using (var d = new HighPassFilter())
+            {
+                d.Show();
+                Ui.Get<RadioButton>(d, "prewitt").Checked = true;
+                Ui.Press(d, "process_btn");
+                Assert.Equal(255, Ui.Pixels(Ui.Get<Bitmap>(d, "res_img"))[3, 4, 0]);
+            }
+        }
+
+        [Fact]
         public void Huffman_lists_prefix_free_codes_of_the_levels_that_occur()
         {
             // 16 pixels: level 0 eight times, 100 four times, 200 and 255 twice each.
@@ -124,6 +139,26 @@ namespace ImageProcess.Tests
                     Ui.Press(d, "submit");
                 });
                 Assert.Equal(pseudo, Ui.Pixels(Ui.RealImg(form)));
+            }
+        }
+
+        [Fact]
+        public void Lowpass_outlier_with_the_cross_mask_replaces_the_cross_centre()
+        {
+            using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
+            {
+                // One outlier at (3,3) on a flat 100; noise never reaches pixels this near the edge.
+                Ui.Set(form, "real_img", Image(30, 30, (x, y) => x == 3 && y == 3 ? 250 : 100));
+                Ui.Dialog<LowPassFilter>(() => Ui.Click(form, "lowpassToolStripMenuItem"), d =>
+                {
+                    Ui.Get<RadioButton>(d, "outlier").Checked = true;
+                    Ui.Get<RadioButton>(d, "cross_mask").Checked = true;
+                    Ui.Press(d, "process_btn");
+                    int[,,] res = Ui.Pixels(Ui.Get<Bitmap>(d, "res_img"));
+                    for (int y = 0; y < 6; y++)
+                        for (int x = 0; x < 6; x++)
+                            Assert.Equal(100, res[x, y, 0]);
+                });
             }
         }
 

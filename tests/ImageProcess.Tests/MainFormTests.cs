@@ -41,13 +41,15 @@ namespace ImageProcess.Tests
         {
             string png = Path.Combine(Path.GetTempPath(), "open_image.png");
             Image_Of(4, 3, (x, y) => Color.FromArgb(10 * x, 20 * y, 200)).Save(png, System.Drawing.Imaging.ImageFormat.Png);
-            using (var form = new Main_Form())
+            using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
             {
-                form.Show();
+                // An edit of the PCX file opened before leaves nothing to undo once the image is open.
+                Ui.Click(form, "invertFilterToolStripMenuItem");
                 Ui.Modals(() => Ui.Click(form, "toolStripOpenImg"), Ui.File_Name(png));
                 Assert.StartsWith("4 x 3   ", Ui.Get<StatusBar>(form, "statusBar1").Panels[2].Text);
                 // Enlarged to 1024 x 768, the box is shrunk to fit 630 high.
                 Assert.Equal(new Size(840, 630), Ui.Get<PictureBox>(form, "show_img").Size);
+                Ui.Click(form, "undoToolStripMenuItem");
                 Assert.Equal(Color.FromArgb(30, 20, 200), At(Ui.RealImg(form), 3, 1));
 
                 Ui.Click(form, "invertFilterToolStripMenuItem");
@@ -109,6 +111,12 @@ namespace ImageProcess.Tests
                 var panels = Ui.Get<StatusBar>(form, "statusBar1").Panels;
                 Assert.Equal("Pixel (80 , 16) ", panels[0].Text);
                 Assert.Equal("RGB (80 , 16 , 7) ", panels[1].Text);
+
+                // A result of exactly 1024 x 630 is shown at 100 %.
+                Ui.Set(form, "real_img", Image_Of(1024, 630, (x, y) => Color.FromArgb(x % 256, y % 256, 7)));
+                Ui.Click(form, "invertFilterToolStripMenuItem");
+                Ui.Mouse(Ui.Get<PictureBox>(form, "show_img"), "MouseMove", 800, 500);
+                Assert.Equal("Pixel (800 , 500) ", panels[0].Text);
             }
         }
 
@@ -196,6 +204,10 @@ namespace ImageProcess.Tests
             for (int y = 0; y < 40; y++)
                 for (int x = 0; x < 320; x++)
                     Assert.Equal(0, p[x, y, 0] + p[x, y, 1] + p[x, y, 2]);
+            // A stroke whose end has the X of an earlier end is not kept, and the others still
+            // close the same triangle.
+            Assert.Equal(p, Ui.Pixels(Cut("anyToolStripMenuItem", new Point(100, 110), new Point(300, 120),
+                new Point(150, 200), new Point(300, 250), new Point(301, 121), new Point(200, 300), new Point(199, 299), new Point(150, 50))));
         }
 
         [Fact]
@@ -273,22 +285,28 @@ namespace ImageProcess.Tests
         {
             using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
             {
-                // 56 x 47 is shown at 1000 % in the wand's 560-wide box.
-                Ui.Set(form, "real_img", Image_Of(56, 47, (x, y) => Color.FromArgb(x, y, 50)));
-                Ui.Dialog<MagicWand>(() => Ui.Click(form, "magicWandToolStripMenuItem"), d =>
+                // 56 x 47 is shown about 9.93 times its size in the wand's 467-high box, and
+                // 560 x 467 fills it at 100 %.
+                foreach (var size in new[] { new Size(56, 47), new Size(560, 467) })
                 {
-                    var box = Ui.Get<PictureBox>(d, "show_img");
-                    Ui.Mouse(box, "MouseDown", 100, 100);
-                    Ui.Mouse(box, "MouseDown", 300, 200);
-                    Ui.Mouse(box, "MouseDown", 120, 110);
-                    Ui.Mouse(box, "MouseMove", 120, 110);
-                    Ui.Mouse(box, "MouseUp", 120, 110);
-                    d.Controls.OfType<Button>().First(b => b.Name == "submit").PerformClick();
-                });
-                // The stroke at (12, 11) is point 1 (10, 10) plus (2, 1); it lands at point 2
-                // (30, 20) plus (2, 1).
-                Assert.Equal(Color.FromArgb(12, 11, 50), At(Ui.RealImg(form), 32, 21));
-                Assert.Equal(Color.FromArgb(14, 11, 50), At(Ui.RealImg(form), 34, 21));
+                    int k = size.Width / 56;
+                    Ui.Set(form, "real_img", Image_Of(size.Width, size.Height, (x, y) => Color.FromArgb(x % 256, y % 256, 50)));
+                    Ui.Dialog<MagicWand>(() => Ui.Click(form, "magicWandToolStripMenuItem"), d =>
+                    {
+                        var box = Ui.Get<PictureBox>(d, "show_img");
+                        Ui.Mouse(box, "MouseMove", 50, 50);
+                        Ui.Mouse(box, "MouseDown", 100, 100);
+                        Ui.Mouse(box, "MouseDown", 300, 200);
+                        Ui.Mouse(box, "MouseDown", 120, 110);
+                        Ui.Mouse(box, "MouseMove", 120, 110);
+                        Ui.Mouse(box, "MouseUp", 120, 110);
+                        d.Controls.OfType<Button>().First(b => b.Name == "submit").PerformClick();
+                    });
+                    // At k = 1 the stroke at (12, 11) is point 1 (10, 10) plus (2, 1); it lands at
+                    // point 2 (30, 20) plus (2, 1). At k = 10 the pixels are those times 10.
+                    Assert.Equal(Color.FromArgb(12 * k, 11 * k, 50), At(Ui.RealImg(form), 32 * k, 21 * k));
+                    Assert.Equal(Color.FromArgb(12 * k + 2, 11 * k, 50), At(Ui.RealImg(form), 32 * k + 2, 21 * k));
+                }
             }
         }
 

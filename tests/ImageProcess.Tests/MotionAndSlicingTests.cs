@@ -85,7 +85,7 @@ namespace ImageProcess.Tests
                     }
                     d.Close();
                 });
-                // Main_Form takes temp back as the picture, which is still in colour.
+                // The picture is left as it was, still in colour.
                 Assert.Equal(new[] { 170, 180, 181 }, Pixel(Ui.RealImg(form), 2, 2));
             }
         }

@@ -132,6 +132,14 @@ namespace ImageProcess.Tests
                 }, Ui.Answer("OK"), Ui.File_Name(Rgb24), Ui.Answer("No"));
                 Bitmap overlay = Ui.Get<Bitmap>(form, "alpha_img");
                 Assert.Equal(Color.FromArgb(255, 10, 21, 255), overlay.GetPixel(1, 0));
+
+                // Undo or Reset during the fade ends it, so no tick draws the disposed overlay.
+                foreach (var item in new[] { "undoToolStripMenuItem", "resetToolStripMenuItem" })
+                {
+                    Ui.Modals(() => { Ui.Click(form, "alphaToolStripMenuItem1"); Ui.Click(form, item); }, Ui.Answer("OK"), Ui.File_Name(Rgb24));
+                    Assert.False(Ui.Get<Timer>(form, "alpha_timer").Enabled);
+                    Assert.False(Ui.Get<bool>(form, "isAlpha"));
+                }
             }
         }
     }
