@@ -171,9 +171,10 @@ namespace ImageProcess
         {
             int x, y;
             // Dividing by the scale turns a display coordinate into an image pixel; with scale
-            // 0.5, a click at (100, 50) lands on pixel (200, 100).
-            x = Convert.ToInt32(e.X / scale_x);
-            y = Convert.ToInt32(e.Y / scale_y);
+            // 0.5, a click at (100, 50) lands on pixel (200, 100). The fraction is dropped, so
+            // every display point of a drawn pixel maps to that pixel.
+            x = (int)(e.X / scale_x);
+            y = (int)(e.Y / scale_y);
             switch (now_act)
             {
                 case Action.first_point:
@@ -232,8 +233,8 @@ namespace ImageProcess
         private void Show_img_MouseMove(object sender, MouseEventArgs e)
         {
             int x, y;
-            x = Convert.ToInt32(e.X / scale_x);
-            y = Convert.ToInt32(e.Y / scale_y);
+            x = (int)(e.X / scale_x);
+            y = (int)(e.Y / scale_y);
             switch (now_act)
             {
                 case Action.action:

@@ -307,6 +307,16 @@ namespace ImageProcess.Tests
                     Assert.Equal(Color.FromArgb(12 * k, 11 * k, 50), At(Ui.RealImg(form), 32 * k, 21 * k));
                     Assert.Equal(Color.FromArgb(12 * k + 2, 11 * k, 50), At(Ui.RealImg(form), 32 * k + 2, 21 * k));
                 }
+
+                // A click in the last drawn pixel of the 56 x 47 image marks pixel (55, 46).
+                Ui.Set(form, "real_img", Image_Of(56, 47, (x, y) => Color.FromArgb(x, y, 50)));
+                Ui.Dialog<MagicWand>(() => Ui.Click(form, "magicWandToolStripMenuItem"), d =>
+                {
+                    var box = Ui.Get<PictureBox>(d, "show_img");
+                    Ui.Mouse(box, "MouseDown", box.Width - 1, box.Height - 1);
+                    Assert.Equal(Color.Red.ToArgb(), ((Bitmap)box.Image).GetPixel(55, 46).ToArgb());
+                    d.Close();
+                });
             }
         }
 
