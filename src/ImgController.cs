@@ -1304,6 +1304,8 @@ namespace ImageProcess
         {
             ImgController img_controller = new ImgController(oriImage);
             int[, ,] rgb_data = img_controller.Get_RGB_Data();
+            // Results go to a second copy, so every window reads the unfiltered image.
+            int[, ,] new_img_data = img_controller.Get_RGB_Data();
 
             //初始化mask size(size*size)數組
             int dataSize = mask_size * mask_size;
@@ -1381,13 +1383,13 @@ namespace ImageProcess
                     {
                         // The plus shape's centre is 2 pixels in on both axes.
                         int iMargin = (mask_type == 1) ? 2 : (mask_size / 2);
-                        rgb_data[x + iMargin, y + iMargin, 0] = newValue;
-                        rgb_data[x + iMargin, y + iMargin, 1] = newValue;
-                        rgb_data[x + iMargin, y + iMargin, 2] = newValue;
+                        new_img_data[x + iMargin, y + iMargin, 0] = newValue;
+                        new_img_data[x + iMargin, y + iMargin, 1] = newValue;
+                        new_img_data[x + iMargin, y + iMargin, 2] = newValue;
                     }
                 }
             }
-            return new Bitmap(img_controller.Set_RGB_Data(rgb_data));
+            return new Bitmap(img_controller.Set_RGB_Data(new_img_data));
         } //for Outlier Fliter
 
         //原本的maskSize從3改成輸入的值
@@ -1395,6 +1397,8 @@ namespace ImageProcess
         {
             ImgController img_controller = new ImgController(oriImage);
             int[, ,] rgb_data = img_controller.Get_RGB_Data();
+            // Results go to a second copy, so every window reads the unfiltered image.
+            int[, ,] new_img_data = img_controller.Get_RGB_Data();
 
             //初始化mask size*size的數組
             int dataSize = mask_size * mask_size;
@@ -1421,8 +1425,6 @@ namespace ImageProcess
                         {
                             for (int j = 0; j < mask_size; j++)
                             {
-                                // The array is updated in place, so the windows that follow
-                                // average values that have already been smoothed.
                                 dataValue[index++] = rgb_data[x + j, y + i, 0];
                             }
                         }
@@ -1436,9 +1438,9 @@ namespace ImageProcess
                         newValue /= size;
 
                         int iMargin = (mask_size / 2);
-                        rgb_data[x + iMargin, y + iMargin, 0] = newValue;
-                        rgb_data[x + iMargin, y + iMargin, 1] = newValue;
-                        rgb_data[x + iMargin, y + iMargin, 2] = newValue;
+                        new_img_data[x + iMargin, y + iMargin, 0] = newValue;
+                        new_img_data[x + iMargin, y + iMargin, 1] = newValue;
+                        new_img_data[x + iMargin, y + iMargin, 2] = newValue;
                     }
                     else
                     {
@@ -1462,9 +1464,9 @@ namespace ImageProcess
                             newValue += dataValue[i];
                         }
                         newValue /= size;
-                        rgb_data[x + 2, y + 2, 0] = newValue;
-                        rgb_data[x + 2, y + 2, 1] = newValue;
-                        rgb_data[x + 2, y + 2, 2] = newValue;
+                        new_img_data[x + 2, y + 2, 0] = newValue;
+                        new_img_data[x + 2, y + 2, 1] = newValue;
+                        new_img_data[x + 2, y + 2, 2] = newValue;
                     }
 
 
@@ -1472,7 +1474,7 @@ namespace ImageProcess
 
                 }
             }
-            return new Bitmap(img_controller.Set_RGB_Data(rgb_data));
+            return new Bitmap(img_controller.Set_RGB_Data(new_img_data));
         } //for Average Filter
 
         
@@ -1485,6 +1487,8 @@ namespace ImageProcess
         {
             ImgController img_controller = new ImgController(oriImage);
             int[, ,] rgb_data = img_controller.Get_RGB_Data();
+            // Results go to a second copy, so every window reads the unfiltered image.
+            int[, ,] new_img_data = img_controller.Get_RGB_Data();
 
             //初始化mask size*size的數組
             int dataSize = mask_size * mask_size;
@@ -1521,9 +1525,9 @@ namespace ImageProcess
                         // that is the 5th smallest of 9.
                         newValue = dataValue[centerIndex];
                         int iMargin = (mask_size / 2);
-                        rgb_data[x + iMargin, y + iMargin, 0] = newValue;
-                        rgb_data[x + iMargin, y + iMargin, 1] = newValue;
-                        rgb_data[x + iMargin, y + iMargin, 2] = newValue;
+                        new_img_data[x + iMargin, y + iMargin, 0] = newValue;
+                        new_img_data[x + iMargin, y + iMargin, 1] = newValue;
+                        new_img_data[x + iMargin, y + iMargin, 2] = newValue;
                     }
                     else
                     {
@@ -1542,13 +1546,13 @@ namespace ImageProcess
                         Array.Sort(dataValue, 0, 9);
                         newValue = dataValue[4];
                         
-                        rgb_data[x + 2, y + 2, 0] = newValue;
-                        rgb_data[x + 2, y + 2, 1] = newValue;
-                        rgb_data[x + 2, y + 2, 2] = newValue;
+                        new_img_data[x + 2, y + 2, 0] = newValue;
+                        new_img_data[x + 2, y + 2, 1] = newValue;
+                        new_img_data[x + 2, y + 2, 2] = newValue;
                     }
                 }
             }
-            return new Bitmap(img_controller.Set_RGB_Data(rgb_data));
+            return new Bitmap(img_controller.Set_RGB_Data(new_img_data));
         } //Median filter
 
         /// <summary>

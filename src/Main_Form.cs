@@ -89,6 +89,8 @@ namespace ImageProcess
             statusBar1.Panels[0].Text = "";
             statusBar1.Panels[1].Text = "";
             statusBar1.Panels[2].Text = "";
+            // The header of the file shown before is not this file's.
+            header_text = "";
             // These are static fields, so any value left from the previous file would carry into
             // the next one.
             ImgController.r_channel = new Dictionary<int, int>();
@@ -507,6 +509,8 @@ namespace ImageProcess
 
         private void LightnessToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            //無選擇檔案時直接返回
+            if (file_path == "") { return; }
             // The Gamma dialog works on ImgController.temp; a saved result replaces real_img.
             ImgController.temp = new Bitmap(real_img);
             AdjustLight adjust = new AdjustLight();
@@ -525,6 +529,8 @@ namespace ImageProcess
 
         private void Color_Channel(int filter)
         {
+            //無選擇檔案時直接返回
+            if (file_path == "") { return; }
             //可被丟掉例外處理
             try
             {
@@ -1312,6 +1318,8 @@ namespace ImageProcess
 
         private void WatermarkToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            //無選擇檔案時直接返回
+            if (file_path == "") { return; }
             ImgController.temp = new Bitmap(real_img);
             BitPlaneSlicing bitPlaneSlicingForm = new BitPlaneSlicing();
             bitPlaneSlicingForm.ShowDialog();
@@ -1329,6 +1337,8 @@ namespace ImageProcess
 
         private void GrayToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            //無選擇檔案時直接返回
+            if (file_path == "") { return; }
             ImgController controller = new ImgController(real_img);
             // The histogram dialog gets a gray copy; real_img is not changed.
             ImgController.temp = controller.RGB_Filter((int)Colror_Filter.gray);
@@ -1482,6 +1492,8 @@ namespace ImageProcess
 
         private void DitherToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            //無選擇檔案時直接返回
+            if (file_path == "") { return; }
             Un_Do_Save(real_img);
             ImgController controller = new ImgController(real_img);
             real_img = controller.RGB_Filter((int)Colror_Filter.gray);

@@ -143,22 +143,37 @@ namespace ImageProcess.Tests
         }
 
         [Fact]
-        public void Lowpass_outlier_with_the_cross_mask_replaces_the_cross_centre()
+        public void Lowpass_filters_read_the_unfiltered_image_and_write_the_window_centre()
         {
+            // Each case is a filter, its mask, a picture near the top-left corner, where noise never
+            // reaches, and the result expected over pixels (0,0)-(5,5).
+            var cases = new (string filter, string mask, Func<int, int, int> image, Func<int, int, int> expected)[]
+            {
+                // One outlier on a flat 100 is replaced where it stands, the cross's centre.
+                ("outlier", "cross_mask", (x, y) => x == 3 && y == 3 ? 250 : 100, (x, y) => 100),
+                // One bright pixel is spread evenly over its 3x3 block.
+                ("avg", "square_mask", (x, y) => x == 3 && y == 3 ? 90 : 0,
+                    (x, y) => Math.Abs(x - 3) <= 1 && Math.Abs(y - 3) <= 1 ? 10 : 0),
+                // Columns 3 and 4 of rows 2 to 4 but (4,3): five of nine bright around (3,3) and (4,3).
+                ("median", "square_mask", (x, y) => (x == 3 || x == 4) && y >= 2 && y <= 4 && !(x == 4 && y == 3) ? 90 : 0,
+                    (x, y) => y == 3 && (x == 3 || x == 4) ? 90 : 0),
+            };
             using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
             {
-                // One outlier at (3,3) on a flat 100; noise never reaches pixels this near the edge.
-                Ui.Set(form, "real_img", Image(30, 30, (x, y) => x == 3 && y == 3 ? 250 : 100));
-                Ui.Dialog<LowPassFilter>(() => Ui.Click(form, "lowpassToolStripMenuItem"), d =>
+                foreach (var c in cases)
                 {
-                    Ui.Get<RadioButton>(d, "outlier").Checked = true;
-                    Ui.Get<RadioButton>(d, "cross_mask").Checked = true;
-                    Ui.Press(d, "process_btn");
-                    int[,,] res = Ui.Pixels(Ui.Get<Bitmap>(d, "res_img"));
-                    for (int y = 0; y < 6; y++)
-                        for (int x = 0; x < 6; x++)
-                            Assert.Equal(100, res[x, y, 0]);
-                });
+                    Ui.Set(form, "real_img", Image(30, 30, c.image));
+                    Ui.Dialog<LowPassFilter>(() => Ui.Click(form, "lowpassToolStripMenuItem"), d =>
+                    {
+                        Ui.Get<RadioButton>(d, c.filter).Checked = true;
+                        Ui.Get<RadioButton>(d, c.mask).Checked = true;
+                        Ui.Press(d, "process_btn");
+                        int[,,] res = Ui.Pixels(Ui.Get<Bitmap>(d, "res_img"));
+                        for (int y = 0; y < 6; y++)
+                            for (int x = 0; x < 6; x++)
+                                Assert.Equal(c.filter + " " + x + "," + y + " " + c.expected(x, y), c.filter + " " + x + "," + y + " " + res[x, y, 0]);
+                    });
+                }
             }
         }
 

@@ -33,6 +33,13 @@ namespace ImageProcess.Tests
                 Assert.True(form.Visible);
                 Assert.Equal("Image Processing", form.Text);
                 Assert.NotNull(form.Icon);
+                // The tools' own items stay enabled under the disabled Tools menu, so their
+                // shortcuts (F5, F6, Ctrl+W, Ctrl+G, Ctrl+D) reach them before any file is open;
+                // they do nothing.
+                foreach (var item in new[] { "invertFilterToolStripMenuItem", "lightnessToolStripMenuItem", "watermarkToolStripMenuItem", "toolStripMenuItem4", "ditherToolStripMenuItem" })
+                    Ui.Click(form, item);
+                Ui.Click(form, "undoToolStripMenuItem");
+                Assert.Null(Ui.RealImg(form));
             }
         }
 
@@ -49,6 +56,7 @@ namespace ImageProcess.Tests
                 Assert.StartsWith("4 x 3   ", Ui.Get<StatusBar>(form, "statusBar1").Panels[2].Text);
                 // Enlarged to 1024 x 768, the box is shrunk to fit 630 high.
                 Assert.Equal(new Size(840, 630), Ui.Get<PictureBox>(form, "show_img").Size);
+                Assert.Equal("", Ui.Get<TextBox>(form, "show_header").Text);
                 Ui.Click(form, "undoToolStripMenuItem");
                 Assert.Equal(Color.FromArgb(30, 20, 200), At(Ui.RealImg(form), 3, 1));
 
