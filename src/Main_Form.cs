@@ -453,6 +453,8 @@ namespace ImageProcess
                 this.Text = this.Text + " (\"Faild Image\")";
                 MessageBox.Show("Faild Image !", "ImageProcessing", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 show_header.Text = "";
+                // No file is open, so the tools that check file_path do nothing.
+                file_path = "";
             }
         }
 

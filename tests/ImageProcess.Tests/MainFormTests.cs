@@ -48,15 +48,17 @@ namespace ImageProcess.Tests
         {
             string png = Path.Combine(Path.GetTempPath(), "open_image.png");
             Image_Of(4, 3, (x, y) => Color.FromArgb(10 * x, 20 * y, 200)).Save(png, System.Drawing.Imaging.ImageFormat.Png);
-            using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
+            using (var form = Ui.Open(Ui.Sample("rose8.pcx")))
             {
-                // An edit of the PCX file opened before leaves nothing to undo once the image is open.
+                // An edit of the PCX file opened before leaves nothing to undo once the image is
+                // open, and that file's palette is not offered for it.
                 Ui.Click(form, "invertFilterToolStripMenuItem");
                 Ui.Modals(() => Ui.Click(form, "toolStripOpenImg"), Ui.File_Name(png));
                 Assert.StartsWith("4 x 3   ", Ui.Get<StatusBar>(form, "statusBar1").Panels[2].Text);
                 // Enlarged to 1024 x 768, the box is shrunk to fit 630 high.
                 Assert.Equal(new Size(840, 630), Ui.Get<PictureBox>(form, "show_img").Size);
                 Assert.Equal("", Ui.Get<TextBox>(form, "show_header").Text);
+                Assert.False(Ui.Get<ToolStripMenuItem>(form, "viewPaletteToolStripMenuItem").Enabled);
                 Ui.Click(form, "undoToolStripMenuItem");
                 Assert.Equal(Color.FromArgb(30, 20, 200), At(Ui.RealImg(form), 3, 1));
 

@@ -98,6 +98,8 @@ namespace ImageProcess.Tests
                     Ui.Modals(() => Ui.Click(form, "openToolStripMenuItem"), Ui.File_Name(text), Ui.Answer("OK"));
                     Assert.Contains("Faild Image", form.Text);
                     Assert.Null(Ui.RealImg(form));
+                    // The Gamma item's F6 still reaches it; with no file open it does nothing.
+                    Ui.Click(form, "lightnessToolStripMenuItem");
                 }
             }
         }
