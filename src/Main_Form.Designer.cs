@@ -34,7 +34,7 @@ namespace ImageProcess
         /// <summary>
         /// Opens ShowVideo with Ctrl+V, which replaces the usual paste shortcut in this form.
         /// </summary>
-        private System.Windows.Forms.ToolStripMenuItem videoToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem videoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem processToolStripMenuItem;
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace ImageProcess
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripOpenImg = new System.Windows.Forms.ToolStripMenuItem();
-            this.videoToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.videoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.editToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -92,16 +92,16 @@ namespace ImageProcess
             this.mirrorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.horizontalMirrorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vercitalMirrorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.leftTopMirrorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.rightTopMirrorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewPaletteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.alphaToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.alphaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.missAlignmentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.movingBallToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.alphaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.histogramToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.grayHistogramToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.thresholdToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.equalizationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contractToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.watermarkToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.connectedConponentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -149,7 +149,7 @@ namespace ImageProcess
             this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.openToolStripMenuItem,
             this.toolStripOpenImg,
-            this.videoToolStripMenuItem1,
+            this.videoToolStripMenuItem,
             this.saveToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.ForeColor = System.Drawing.Color.LavenderBlush;
@@ -180,16 +180,16 @@ namespace ImageProcess
             this.toolStripOpenImg.Text = "Open Image";
             this.toolStripOpenImg.Click += new System.EventHandler(this.ToolStripOpenImg_Click);
             // 
-            // videoToolStripMenuItem1
+            // videoToolStripMenuItem
             // 
-            this.videoToolStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
-            this.videoToolStripMenuItem1.ForeColor = System.Drawing.Color.White;
-            this.videoToolStripMenuItem1.Image = global::ImageProcess.Properties.Resources.video;
-            this.videoToolStripMenuItem1.Name = "videoToolStripMenuItem1";
-            this.videoToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V)));
-            this.videoToolStripMenuItem1.Size = new System.Drawing.Size(214, 22);
-            this.videoToolStripMenuItem1.Text = "Open Video";
-            this.videoToolStripMenuItem1.Click += new System.EventHandler(this.VideoToolStripMenuItem_Click);
+            this.videoToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
+            this.videoToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.videoToolStripMenuItem.Image = global::ImageProcess.Properties.Resources.video;
+            this.videoToolStripMenuItem.Name = "videoToolStripMenuItem";
+            this.videoToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V)));
+            this.videoToolStripMenuItem.Size = new System.Drawing.Size(214, 22);
+            this.videoToolStripMenuItem.Text = "Open Video";
+            this.videoToolStripMenuItem.Click += new System.EventHandler(this.VideoToolStripMenuItem_Click);
             // 
             // saveToolStripMenuItem
             // 
@@ -261,13 +261,13 @@ namespace ImageProcess
             this.rotationToolStripMenuItem,
             this.mirrorToolStripMenuItem,
             this.viewPaletteToolStripMenuItem,
-            this.alphaToolStripMenuItem1,
+            this.alphaToolStripMenuItem,
             this.missAlignmentToolStripMenuItem,
             this.movingBallToolStripMenuItem,
-            this.alphaToolStripMenuItem,
-            this.toolStripMenuItem4,
+            this.histogramToolStripMenuItem,
+            this.grayHistogramToolStripMenuItem,
             this.thresholdToolStripMenuItem,
-            this.toolStripMenuItem2,
+            this.equalizationToolStripMenuItem,
             this.contractToolStripMenuItem,
             this.watermarkToolStripMenuItem,
             this.connectedConponentToolStripMenuItem,
@@ -474,8 +474,8 @@ namespace ImageProcess
             this.mirrorToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.horizontalMirrorToolStripMenuItem,
             this.vercitalMirrorToolStripMenuItem,
-            this.toolStripMenuItem3,
-            this.toolStripMenuItem1});
+            this.leftTopMirrorToolStripMenuItem,
+            this.rightTopMirrorToolStripMenuItem});
             this.mirrorToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.mirrorToolStripMenuItem.Image = global::ImageProcess.Properties.Resources.mirror;
             this.mirrorToolStripMenuItem.Name = "mirrorToolStripMenuItem";
@@ -502,25 +502,25 @@ namespace ImageProcess
             this.vercitalMirrorToolStripMenuItem.Text = "Vercital Mirror";
             this.vercitalMirrorToolStripMenuItem.Click += new System.EventHandler(this.VercitalMirrorToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem3
+            // leftTopMirrorToolStripMenuItem
             // 
-            this.toolStripMenuItem3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
-            this.toolStripMenuItem3.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem3.Image = global::ImageProcess.Properties.Resources.mirror;
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(180, 22);
-            this.toolStripMenuItem3.Text = "LeftTop Mirror";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.ToolStripMenuItem3_Click);
+            this.leftTopMirrorToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
+            this.leftTopMirrorToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.leftTopMirrorToolStripMenuItem.Image = global::ImageProcess.Properties.Resources.mirror;
+            this.leftTopMirrorToolStripMenuItem.Name = "leftTopMirrorToolStripMenuItem";
+            this.leftTopMirrorToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.leftTopMirrorToolStripMenuItem.Text = "LeftTop Mirror";
+            this.leftTopMirrorToolStripMenuItem.Click += new System.EventHandler(this.LeftTopMirrorToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // rightTopMirrorToolStripMenuItem
             // 
-            this.toolStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
-            this.toolStripMenuItem1.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem1.Image = global::ImageProcess.Properties.Resources.mirror;
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
-            this.toolStripMenuItem1.Text = "RightTop Mirror";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.ToolStripMenuItem1_Click);
+            this.rightTopMirrorToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
+            this.rightTopMirrorToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.rightTopMirrorToolStripMenuItem.Image = global::ImageProcess.Properties.Resources.mirror;
+            this.rightTopMirrorToolStripMenuItem.Name = "rightTopMirrorToolStripMenuItem";
+            this.rightTopMirrorToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.rightTopMirrorToolStripMenuItem.Text = "RightTop Mirror";
+            this.rightTopMirrorToolStripMenuItem.Click += new System.EventHandler(this.RightTopMirrorToolStripMenuItem_Click);
             // 
             // viewPaletteToolStripMenuItem
             // 
@@ -532,16 +532,16 @@ namespace ImageProcess
             this.viewPaletteToolStripMenuItem.Text = "View Palette";
             this.viewPaletteToolStripMenuItem.Click += new System.EventHandler(this.ViewPaletteToolStripMenuItem_Click);
             // 
-            // alphaToolStripMenuItem1
+            // alphaToolStripMenuItem
             // 
-            this.alphaToolStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
-            this.alphaToolStripMenuItem1.ForeColor = System.Drawing.Color.White;
-            this.alphaToolStripMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject("alphaToolStripMenuItem1.Image")));
-            this.alphaToolStripMenuItem1.Name = "alphaToolStripMenuItem1";
-            this.alphaToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A)));
-            this.alphaToolStripMenuItem1.Size = new System.Drawing.Size(248, 22);
-            this.alphaToolStripMenuItem1.Text = "Alpha";
-            this.alphaToolStripMenuItem1.Click += new System.EventHandler(this.AlphaToolStripMenuItem1_Click);
+            this.alphaToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
+            this.alphaToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.alphaToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("alphaToolStripMenuItem.Image")));
+            this.alphaToolStripMenuItem.Name = "alphaToolStripMenuItem";
+            this.alphaToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A)));
+            this.alphaToolStripMenuItem.Size = new System.Drawing.Size(248, 22);
+            this.alphaToolStripMenuItem.Text = "Alpha";
+            this.alphaToolStripMenuItem.Click += new System.EventHandler(this.AlphaToolStripMenuItem_Click);
             // 
             // missAlignmentToolStripMenuItem
             // 
@@ -565,27 +565,27 @@ namespace ImageProcess
             this.movingBallToolStripMenuItem.Text = "Moving Ball";
             this.movingBallToolStripMenuItem.Click += new System.EventHandler(this.MovingBallToolStripMenuItem_Click);
             // 
-            // alphaToolStripMenuItem
+            // histogramToolStripMenuItem
             // 
-            this.alphaToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
-            this.alphaToolStripMenuItem.ForeColor = System.Drawing.Color.White;
-            this.alphaToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("alphaToolStripMenuItem.Image")));
-            this.alphaToolStripMenuItem.Name = "alphaToolStripMenuItem";
-            this.alphaToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.H)));
-            this.alphaToolStripMenuItem.Size = new System.Drawing.Size(248, 22);
-            this.alphaToolStripMenuItem.Text = "Histogram";
-            this.alphaToolStripMenuItem.Click += new System.EventHandler(this.AlphaToolStripMenuItem_Click);
+            this.histogramToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
+            this.histogramToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.histogramToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("histogramToolStripMenuItem.Image")));
+            this.histogramToolStripMenuItem.Name = "histogramToolStripMenuItem";
+            this.histogramToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.H)));
+            this.histogramToolStripMenuItem.Size = new System.Drawing.Size(248, 22);
+            this.histogramToolStripMenuItem.Text = "Histogram";
+            this.histogramToolStripMenuItem.Click += new System.EventHandler(this.HistogramToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem4
+            // grayHistogramToolStripMenuItem
             // 
-            this.toolStripMenuItem4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
-            this.toolStripMenuItem4.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem4.Image = global::ImageProcess.Properties.Resources.histogram;
-            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-            this.toolStripMenuItem4.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.G)));
-            this.toolStripMenuItem4.Size = new System.Drawing.Size(248, 22);
-            this.toolStripMenuItem4.Text = "Gray Histogram";
-            this.toolStripMenuItem4.Click += new System.EventHandler(this.GrayToolStripMenuItem_Click);
+            this.grayHistogramToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
+            this.grayHistogramToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.grayHistogramToolStripMenuItem.Image = global::ImageProcess.Properties.Resources.histogram;
+            this.grayHistogramToolStripMenuItem.Name = "grayHistogramToolStripMenuItem";
+            this.grayHistogramToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.G)));
+            this.grayHistogramToolStripMenuItem.Size = new System.Drawing.Size(248, 22);
+            this.grayHistogramToolStripMenuItem.Text = "Gray Histogram";
+            this.grayHistogramToolStripMenuItem.Click += new System.EventHandler(this.GrayHistogramToolStripMenuItem_Click);
             // 
             // thresholdToolStripMenuItem
             // 
@@ -598,16 +598,16 @@ namespace ImageProcess
             this.thresholdToolStripMenuItem.Text = "Threshold";
             this.thresholdToolStripMenuItem.Click += new System.EventHandler(this.ThresholdToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem2
+            // equalizationToolStripMenuItem
             // 
-            this.toolStripMenuItem2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
-            this.toolStripMenuItem2.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem2.Image = global::ImageProcess.Properties.Resources.Equalization;
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.E)));
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(248, 22);
-            this.toolStripMenuItem2.Text = "Equalization";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.Equalization_Click);
+            this.equalizationToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(56)))), ((int)(((byte)(58)))), ((int)(((byte)(73)))));
+            this.equalizationToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.equalizationToolStripMenuItem.Image = global::ImageProcess.Properties.Resources.Equalization;
+            this.equalizationToolStripMenuItem.Name = "equalizationToolStripMenuItem";
+            this.equalizationToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.E)));
+            this.equalizationToolStripMenuItem.Size = new System.Drawing.Size(248, 22);
+            this.equalizationToolStripMenuItem.Text = "Equalization";
+            this.equalizationToolStripMenuItem.Click += new System.EventHandler(this.Equalization_Click);
             // 
             // contractToolStripMenuItem
             // 
@@ -878,20 +878,16 @@ namespace ImageProcess
         private System.Windows.Forms.ToolStripMenuItem horizontalMirrorToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vercitalMirrorToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewPaletteToolStripMenuItem;
-        /// <summary>
-        /// Despite the name, this item is the Alpha blend. alphaToolStripMenuItem below is the
-        /// Histogram item.
-        /// </summary>
-        private System.Windows.Forms.ToolStripMenuItem alphaToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem alphaToolStripMenuItem;
         /// <summary>
         /// Uses Ctrl+M; Magic Wand uses Ctrl+Shift+M.
         /// </summary>
         private System.Windows.Forms.ToolStripMenuItem missAlignmentToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem movingBallToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem alphaToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
+        private System.Windows.Forms.ToolStripMenuItem histogramToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem grayHistogramToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem thresholdToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem equalizationToolStripMenuItem;
         /// <summary>
         /// Uses Ctrl+S; Save As uses Ctrl+Shift+S.
         /// </summary>
@@ -912,7 +908,7 @@ namespace ImageProcess
         private System.Windows.Forms.ToolStripMenuItem magicWandToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem shearToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripOpenImg;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem leftTopMirrorToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rightTopMirrorToolStripMenuItem;
     }
 }

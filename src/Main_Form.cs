@@ -1198,7 +1198,7 @@ namespace ImageProcess
             catch { }
         }
 
-        private void AlphaToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void AlphaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1337,7 +1337,7 @@ namespace ImageProcess
             Adjust(real_img);
         }
 
-        private void GrayToolStripMenuItem_Click(object sender, EventArgs e)
+        private void GrayHistogramToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //無選擇檔案時直接返回
             if (file_path == "") { return; }
@@ -1352,7 +1352,7 @@ namespace ImageProcess
         /// Counts how many pixels hold each value in each channel. A value with no pixels has no
         /// key, so the dictionaries hold only the values that occur.
         /// </summary>
-        private void AlphaToolStripMenuItem_Click(object sender, EventArgs e)
+        private void HistogramToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //無選擇檔案時直接返回
             if (file_path == "") { return; }
@@ -1527,7 +1527,7 @@ namespace ImageProcess
         }
 
 
-        private void ToolStripMenuItem3_Click(object sender, EventArgs e)
+        private void LeftTopMirrorToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ImgController.temp = real_img;
             ImgController controller = new ImgController(real_img);
@@ -1536,7 +1536,7 @@ namespace ImageProcess
             Adjust(real_img);
         }
 
-        private void ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void RightTopMirrorToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ImgController.temp = real_img;
             ImgController controller = new ImgController(real_img);

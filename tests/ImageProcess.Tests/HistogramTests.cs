@@ -34,7 +34,7 @@ namespace ImageProcess.Tests
             using (var form = Open_Row(Color.FromArgb(10, 20, 30), Color.FromArgb(10, 0, 30), Color.FromArgb(200, 20, 30)))
             {
                 int[] r = null, g = null, b = null;
-                Ui.Dialog<ShowHistogram>(() => Ui.Click(form, "alphaToolStripMenuItem"), d =>
+                Ui.Dialog<ShowHistogram>(() => Ui.Click(form, "histogramToolStripMenuItem"), d =>
                 {
                     r = Ui.Get<int[]>(d, "r_his");
                     g = Ui.Get<int[]>(d, "g_his");
@@ -56,7 +56,7 @@ namespace ImageProcess.Tests
             using (var form = Open_Row(Color.FromArgb(90, 0, 0), Gray(30), Color.FromArgb(0, 0, 30)))
             {
                 int[] his = null;
-                Ui.Dialog<ShowGrayHis>(() => Ui.Click(form, "toolStripMenuItem4"), d =>
+                Ui.Dialog<ShowGrayHis>(() => Ui.Click(form, "grayHistogramToolStripMenuItem"), d =>
                 {
                     his = Ui.Get<int[]>(d, "gray_his");
                     Ui.Press(d, "exit");
@@ -71,7 +71,7 @@ namespace ImageProcess.Tests
             // Gray 10, 10, 20, 30: the running shares 0.5, 0.75 and 1 give 128, 191 and 255.
             using (var form = Open_Row(Color.FromArgb(30, 0, 0), Gray(10), Gray(20), Color.FromArgb(0, 90, 0)))
             {
-                Ui.Dialog<ShowEqualizationHistogram>(() => Ui.Click(form, "toolStripMenuItem2"), d =>
+                Ui.Dialog<ShowEqualizationHistogram>(() => Ui.Click(form, "equalizationToolStripMenuItem"), d =>
                 {
                     Assert.Equal(2, Ui.Get<int[]>(d, "equal_his")[128]);
                     Ui.Press(d, "submit");

@@ -36,7 +36,7 @@ namespace ImageProcess.Tests
                 // The tools' own items stay enabled under the disabled Tools menu, so their
                 // shortcuts (F5, F6, Ctrl+W, Ctrl+G, Ctrl+D) reach them before any file is open;
                 // they do nothing.
-                foreach (var item in new[] { "invertFilterToolStripMenuItem", "lightnessToolStripMenuItem", "watermarkToolStripMenuItem", "toolStripMenuItem4", "ditherToolStripMenuItem" })
+                foreach (var item in new[] { "invertFilterToolStripMenuItem", "lightnessToolStripMenuItem", "watermarkToolStripMenuItem", "grayHistogramToolStripMenuItem", "ditherToolStripMenuItem" })
                     Ui.Click(form, item);
                 Ui.Click(form, "undoToolStripMenuItem");
                 Assert.Null(Ui.RealImg(form));
@@ -231,8 +231,8 @@ namespace ImageProcess.Tests
                 {
                     new { item = "horizontalMirrorToolStripMenuItem", size = new Size(3, 2), at = new Point(0, 1), red = 21 },
                     new { item = "vercitalMirrorToolStripMenuItem", size = new Size(3, 2), at = new Point(0, 1), red = 0 },
-                    new { item = "toolStripMenuItem3", size = new Size(2, 3), at = new Point(1, 2), red = 21 },
-                    new { item = "toolStripMenuItem1", size = new Size(2, 3), at = new Point(1, 2), red = 0 },
+                    new { item = "leftTopMirrorToolStripMenuItem", size = new Size(2, 3), at = new Point(1, 2), red = 21 },
+                    new { item = "rightTopMirrorToolStripMenuItem", size = new Size(2, 3), at = new Point(1, 2), red = 0 },
                 };
                 foreach (var mirror in cases)
                 {

@@ -95,7 +95,7 @@ namespace ImageProcess.Tests
         {
             using (var form = Ui.Open(Ui.Sample("logo24.pcx")))
             {
-                Ui.Dialog<ShowVideo>(() => Ui.Click(form, "videoToolStripMenuItem1"), d =>
+                Ui.Dialog<ShowVideo>(() => Ui.Click(form, "videoToolStripMenuItem"), d =>
                 {
                     Call(d, "Load_Frames", (object)new[] { Ui.Sample("rose8.pcx"), Ui.Sample("logo24.pcx"), Ui.Sample("gray_square24.pcx") });
                     var box = Ui.Get<PictureBox>(d, "video_box");

@@ -128,7 +128,7 @@ namespace ImageProcess.Tests
             {
                 Ui.Modals(() =>
                 {
-                    Ui.Click(form, "alphaToolStripMenuItem1");
+                    Ui.Click(form, "alphaToolStripMenuItem");
                     while (Ui.Get<bool>(form, "isAlpha"))
                         Application.DoEvents();
                 }, Ui.Answer("OK"), Ui.File_Name(Rgb24), Ui.Answer("No"));
@@ -138,7 +138,7 @@ namespace ImageProcess.Tests
                 // Undo or Reset during the fade ends it, so no tick draws the disposed overlay.
                 foreach (var item in new[] { "undoToolStripMenuItem", "resetToolStripMenuItem" })
                 {
-                    Ui.Modals(() => { Ui.Click(form, "alphaToolStripMenuItem1"); Ui.Click(form, item); }, Ui.Answer("OK"), Ui.File_Name(Rgb24));
+                    Ui.Modals(() => { Ui.Click(form, "alphaToolStripMenuItem"); Ui.Click(form, item); }, Ui.Answer("OK"), Ui.File_Name(Rgb24));
                     Assert.False(Ui.Get<Timer>(form, "alpha_timer").Enabled);
                     Assert.False(Ui.Get<bool>(form, "isAlpha"));
                 }
