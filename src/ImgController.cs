@@ -41,8 +41,6 @@ namespace ImageProcess
          * */
         public Bitmap RGB_Filter(int color_filter)
         {
-            Bitmap img2 = new Bitmap(img);
-
             // The array is indexed [x, y, channel] with channel 0 = red, 1 = green and 2 = blue,
             // and it is modified in place before being written back.
             int[,,] rgb = Get_RGB_Data();
@@ -81,17 +79,17 @@ namespace ImageProcess
             return Set_RGB_Data(rgb);
         }
 
-        //取得dll整個rgb值
+        //取得img整個rgb值
         public int[,,] Get_RGB_Data()
         {
 
-            Bitmap dll = new Bitmap(img);
+            Bitmap bmp = new Bitmap(img);
 
             // Lock the bitmap's bits.  
-            Rectangle rect = new Rectangle(0, 0, dll.Width, dll.Height);
+            Rectangle rect = new Rectangle(0, 0, bmp.Width, bmp.Height);
             // Locking as Format24bppRgb makes GDI+ hand back three bytes per pixel whatever the
             // source format is, so the byte walk below can assume that layout.
-            BitmapData bmpData = dll.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
+            BitmapData bmpData = bmp.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
 
             // Get the address of the first line.
             IntPtr ptr = bmpData.Scan0;
@@ -99,10 +97,10 @@ namespace ImageProcess
             int bytes = bmpData.Stride;
             // Each scan line is padded up to a multiple of 4 bytes. For a width of 5, the data
             // takes 15 bytes, Stride is 16 and nOffset is 1.
-            int img_width = dll.Width * 3;
+            int img_width = bmp.Width * 3;
             int nOffset = bytes - img_width;
-            int h = dll.Height;
-            int w = dll.Width;
+            int h = bmp.Height;
+            int w = bmp.Width;
             int[,,] rgb = new int[w, h, 3];
             unsafe
             {
@@ -115,11 +113,11 @@ namespace ImageProcess
                     {
                         // In memory, 24bpp pixels are stored blue, green, red, so the first byte
                         // goes into channel 2 and the third into channel 0.
-                        rgb[x, y, 2] = (int)(*p);
+                        rgb[x, y, 2] = *p;
                         p++;
-                        rgb[x, y, 1] = (int)(*p);
+                        rgb[x, y, 1] = *p;
                         p++;
-                        rgb[x, y, 0] = (int)(*p);
+                        rgb[x, y, 0] = *p;
                         p++;
                     }
 
@@ -129,8 +127,8 @@ namespace ImageProcess
                 }
             }
             // The lock is on a private copy of img, so img itself is never changed by this read.
-            dll.UnlockBits(bmpData);
-            dll.Dispose();
+            bmp.UnlockBits(bmpData);
+            bmp.Dispose();
             return rgb;
         }
         //根據rgb數組設定bitmap值
@@ -144,7 +142,7 @@ namespace ImageProcess
 
             // This local bitmap hides the img field, so the result is a new bitmap and the
             // controller's own image is left unchanged.
-            Bitmap img = new Bitmap(img_x, img_y, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+            Bitmap img = new Bitmap(img_x, img_y, PixelFormat.Format24bppRgb);
 
 
             // Lock the bits.  
@@ -191,20 +189,20 @@ namespace ImageProcess
         /// </summary>
         public int[,,] Cut_RGB(int draw_type, int start_x, int start_y, int end_x, int end_y)
         {
-            Bitmap dll = new Bitmap(img);
+            Bitmap bmp = new Bitmap(img);
 
             // Lock the bitmap's bits.  
-            Rectangle rect = new Rectangle(0, 0, dll.Width, dll.Height);
-            BitmapData bmpData = dll.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
+            Rectangle rect = new Rectangle(0, 0, bmp.Width, bmp.Height);
+            BitmapData bmpData = bmp.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
 
             // Get the address of the first line.
             IntPtr ptr = bmpData.Scan0;
 
             int bytes = bmpData.Stride;
-            int img_width = dll.Width * 3;
+            int img_width = bmp.Width * 3;
             int nOffset = bytes - img_width;
-            int h = dll.Height;
-            int w = dll.Width;
+            int h = bmp.Height;
+            int w = bmp.Width;
             // The array is one larger than the span in each direction, and the fill below runs
             // through ox and oy, so both corner points are inside the cut.
             int[,,] rgb = new int[Math.Abs(start_x - end_x) + 1, Math.Abs(start_y - end_y) + 1, 3];
@@ -264,8 +262,8 @@ namespace ImageProcess
                     p += nOffset;
                 }
             }
-            dll.UnlockBits(bmpData);
-            dll.Dispose();
+            bmp.UnlockBits(bmpData);
+            bmp.Dispose();
             return rgb;
         }
 
@@ -280,7 +278,7 @@ namespace ImageProcess
             int new_height = (int)Math.Round(ori_height * zoom_value);
             // The blank bitmap is only used to get a zeroed array of the right size through
             // Get_RGB_Data.
-            ImgController new_img_controller = new ImgController(new Bitmap(new_width, new_height, System.Drawing.Imaging.PixelFormat.Format24bppRgb));
+            ImgController new_img_controller = new ImgController(new Bitmap(new_width, new_height, PixelFormat.Format24bppRgb));
             int[, ,] new_img_data = new_img_controller.Get_RGB_Data();
             ImgController ori_img_controller = new ImgController(loc_img);
             int[, ,] ori_img_data = ori_img_controller.Get_RGB_Data();
@@ -314,7 +312,7 @@ namespace ImageProcess
             int ori_height = loc_img.Height;
             int new_width = (int)Math.Round(ori_width * zoom_value);
             int new_height = (int)Math.Round(ori_height * zoom_value);
-            ImgController new_img_controller = new ImgController(new Bitmap(new_width, new_height, System.Drawing.Imaging.PixelFormat.Format24bppRgb));
+            ImgController new_img_controller = new ImgController(new Bitmap(new_width, new_height, PixelFormat.Format24bppRgb));
             int[, ,] new_img_data = new_img_controller.Get_RGB_Data();
             ImgController ori_img_controller = new ImgController(loc_img);
             int[, ,] ori_img_data = ori_img_controller.Get_RGB_Data();
@@ -411,7 +409,7 @@ namespace ImageProcess
             // 106 in both directions.
             double new_width = (int)(Math.Abs(ori_width * Math.Cos(Math.PI * (deg / 180))) + Math.Abs(ori_height * Math.Sin(Math.PI * (deg / 180))) + 0.5);
             double new_height = (int)(Math.Abs(ori_width * Math.Sin(Math.PI * (deg / 180))) + Math.Abs(ori_height * Math.Cos(Math.PI * (deg / 180))) + 0.5);
-            ImgController new_img_controller = new ImgController(new Bitmap((int)new_width, (int)new_height, System.Drawing.Imaging.PixelFormat.Format24bppRgb));
+            ImgController new_img_controller = new ImgController(new Bitmap((int)new_width, (int)new_height, PixelFormat.Format24bppRgb));
             int[, ,] new_img_data = new_img_controller.Get_RGB_Data();
             ImgController ori_img_controller = new ImgController(loc_img);
             int[, ,] ori_img_data = ori_img_controller.Get_RGB_Data();
@@ -443,7 +441,7 @@ namespace ImageProcess
             int ori_height = loc_img.Height;
             double new_width = (int)(Math.Abs(ori_width * Math.Cos(Math.PI * (deg / 180))) + Math.Abs(ori_height * Math.Sin(Math.PI * (deg / 180))) + 0.5);
             double new_height = (int)(Math.Abs(ori_width * Math.Sin(Math.PI * (deg / 180))) + Math.Abs(ori_height * Math.Cos(Math.PI * (deg / 180))) + 0.5);
-            ImgController new_img_controller = new ImgController(new Bitmap((int)new_width, (int)new_height, System.Drawing.Imaging.PixelFormat.Format24bppRgb));
+            ImgController new_img_controller = new ImgController(new Bitmap((int)new_width, (int)new_height, PixelFormat.Format24bppRgb));
             int[, ,] new_img_data = new_img_controller.Get_RGB_Data();
             ImgController ori_img_controller = new ImgController(loc_img);
             int[, ,] ori_img_data = ori_img_controller.Get_RGB_Data();
@@ -527,7 +525,7 @@ namespace ImageProcess
             byte[] bmp_byte_data = new byte[bytes];
             // The stride-padding bytes are transformed along with the pixels. Every colour byte
             // goes through the same map, so a grey image stays grey.
-            System.Runtime.InteropServices.Marshal.Copy(ptr, bmp_byte_data, 0, bytes);
+            Marshal.Copy(ptr, bmp_byte_data, 0, bytes);
             {
                 for (int i = 0; i < bmp_byte_data.Length; i++)
                 {
@@ -543,7 +541,7 @@ namespace ImageProcess
                     bmp_byte_data[i] = (byte)Math.Round(new_gray);
                 }
             }
-            System.Runtime.InteropServices.Marshal.Copy(bmp_byte_data, 0, ptr, bytes);
+            Marshal.Copy(bmp_byte_data, 0, ptr, bytes);
             gray_img.UnlockBits(bmp_data);
 
             return gray_img;
@@ -591,22 +589,19 @@ namespace ImageProcess
             var inImgPtr = inImgData.Scan0;
             var inImgBytes = inImgData.Stride * inImgData.Height;
             var inImgBmpData = new byte[inImgBytes];
-            System.Runtime.InteropServices.Marshal.Copy(inImgPtr, inImgBmpData, 0, inImgBytes);
+            Marshal.Copy(inImgPtr, inImgBmpData, 0, inImgBytes);
             var outImgBmpDataGrp = new List<byte[]>();
 
             //build eight new images for recieving shows images
             for (int i = 0; i < 8; i++)
             {
-                var Bitmap = new Bitmap(picWidth, picHeight, PixelFormat.Format24bppRgb);
-                outImgGrp.Add(Bitmap);
-                var BitmapData = outImgGrp[i].LockBits(new Rectangle(0, 0, picWidth, picHeight), System.Drawing.Imaging.ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
-                outImgDataGrp.Add(BitmapData);
+                outImgGrp.Add(new Bitmap(picWidth, picHeight, PixelFormat.Format24bppRgb));
+                outImgDataGrp.Add(outImgGrp[i].LockBits(new Rectangle(0, 0, picWidth, picHeight), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb));
                 outImgPtrGrp.Add(outImgDataGrp[i].Scan0);
-                var outImgBmpData = new byte[inImgBytes];
-                outImgBmpDataGrp.Add(outImgBmpData);
+                outImgBmpDataGrp.Add(new byte[inImgBytes]);
                 // The new bitmaps are blank and their strides equal the input's, because the width
                 // and format are the same. That lets one offset formula serve all nine buffers.
-                System.Runtime.InteropServices.Marshal.Copy(outImgPtrGrp[i], outImgBmpDataGrp[i], 0, inImgBytes);
+                Marshal.Copy(outImgPtrGrp[i], outImgBmpDataGrp[i], 0, inImgBytes);
             }
             var pixSize = 3;
             for (int y = 0; y < picHeight; y++)
@@ -667,21 +662,17 @@ namespace ImageProcess
             var inImgPtr = inImgData.Scan0;
             var inImgBytes = inImgData.Stride * inImgData.Height;
             var inImgBmpData = new byte[inImgBytes];
-            System.Runtime.InteropServices.Marshal.Copy(inImgPtr, inImgBmpData, 0, inImgBytes);
+            Marshal.Copy(inImgPtr, inImgBmpData, 0, inImgBytes);
             var outImgBmpDataGrp = new List<byte[]>();
 
             //build eight new images for recieving shows images
             for (int i = 0; i < 8; i++)
             {
-                var Bitmap = new Bitmap(picWidth, picHeight, PixelFormat.Format24bppRgb);
-                outImgGrp.Add(Bitmap);
-                var BitmapData = outImgGrp[i].LockBits(new Rectangle(0, 0, picWidth, picHeight), System.Drawing.Imaging.ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
-                outImgDataGrp.Add(BitmapData);
+                outImgGrp.Add(new Bitmap(picWidth, picHeight, PixelFormat.Format24bppRgb));
+                outImgDataGrp.Add(outImgGrp[i].LockBits(new Rectangle(0, 0, picWidth, picHeight), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb));
                 outImgPtrGrp.Add(outImgDataGrp[i].Scan0);
-                var outImgBmpData = new byte[inImgBytes];
-
-                outImgBmpDataGrp.Add(outImgBmpData);
-                System.Runtime.InteropServices.Marshal.Copy(outImgPtrGrp[i], outImgBmpDataGrp[i], 0, inImgBytes);
+                outImgBmpDataGrp.Add(new byte[inImgBytes]);
+                Marshal.Copy(outImgPtrGrp[i], outImgBmpDataGrp[i], 0, inImgBytes);
             }
 
             //for run every pixcel and chage pictures into different bitslicing
@@ -838,8 +829,8 @@ namespace ImageProcess
         /// </summary>
         public Bitmap Binarization(Bitmap gray_img, int value)
         {
-            ImgController jw = new ImgController(gray_img);
-            int[, ,] ori_img_data = jw.Get_RGB_Data();
+            ImgController img_controller = new ImgController(gray_img);
+            int[, ,] ori_img_data = img_controller.Get_RGB_Data();
 
             for (int y = 0; y < gray_img.Height; y++)
             {
@@ -859,7 +850,7 @@ namespace ImageProcess
                     }
                 }
             }
-            return jw.Set_RGB_Data(ori_img_data);
+            return img_controller.Set_RGB_Data(ori_img_data);
         }
 
         /// <summary>
@@ -868,8 +859,8 @@ namespace ImageProcess
         /// </summary>
         public Bitmap Equalization(Bitmap gray_img, double[] density)
         {
-            ImgController jw = new ImgController(gray_img);
-            int[, ,] ori_img_data = jw.Get_RGB_Data();
+            ImgController img_controller = new ImgController(gray_img);
+            int[, ,] ori_img_data = img_controller.Get_RGB_Data();
             int[, ,] new_img_data = new int[ori_img_data.GetLength(0), ori_img_data.GetLength(1), 3];
             for (int y = 0; y < ori_img_data.GetLength(1); y++)
             {
@@ -893,7 +884,7 @@ namespace ImageProcess
 
                 }
             }
-            return jw.Set_RGB_Data(new_img_data);
+            return img_controller.Set_RGB_Data(new_img_data);
         }
 
         /// <summary>
@@ -907,8 +898,7 @@ namespace ImageProcess
             {
                 // The cast to double avoids integer division. Without it every bin would be 0,
                 // because a count is at most w * h.
-                double rate = gray_data[i] / (double)(w * h);
-                ReturnArray[i] = Convert.ToDouble(rate);
+                ReturnArray[i] = gray_data[i] / (double)(w * h);
             }
             return ReturnArray;
         }
@@ -1563,8 +1553,8 @@ namespace ImageProcess
         /// </summary>
         public Bitmap PseudoMedian(Bitmap oriImage, int mask_size)
         {
-            ImgController jw = new ImgController(oriImage);
-            int[, ,] ori_img_data = jw.Get_RGB_Data();
+            ImgController img_controller = new ImgController(oriImage);
+            int[, ,] ori_img_data = img_controller.Get_RGB_Data();
 
             int dataSize = mask_size * mask_size;
             int[, ,] new_img_data = new int[ori_img_data.GetLength(0), ori_img_data.GetLength(1), 3];
@@ -1621,14 +1611,14 @@ namespace ImageProcess
                     }
                 }
             }
-            return new Bitmap(jw.Set_RGB_Data(new_img_data));
+            return new Bitmap(img_controller.Set_RGB_Data(new_img_data));
         }
         //Eq.(2.10 - 6)
         //https://en.wikipedia.org/wiki/High-pass_filter
         public Bitmap High_Pass_Filter(Bitmap ori)
         {
-            ImgController jw = new ImgController(ori);
-            int[,,] ori_img_data = jw.Get_RGB_Data();
+            ImgController img_controller = new ImgController(ori);
+            int[,,] ori_img_data = img_controller.Get_RGB_Data();
             int[,,] new_img_data = new int[ori_img_data.GetLength(0), ori_img_data.GetLength(1), 3];
             // The scan leaves a border that stays black: one pixel at the top and left, and two at
             // the bottom and right.
@@ -1655,15 +1645,15 @@ namespace ImageProcess
                     new_img_data[x, y, 2] = temp;
                 }
             }
-            return new Bitmap(jw.Set_RGB_Data(new_img_data));
+            return new Bitmap(img_controller.Set_RGB_Data(new_img_data));
         }
 
         /* Eq.(2.10 - 17)
          * https://en.wikipedia.org/wiki/Kernel_(image_processing) */
         public Bitmap Edge_Crispening_Filter(Bitmap ori)
         {
-            ImgController jw = new ImgController(ori);
-            int[, ,] ori_img_data = jw.Get_RGB_Data();
+            ImgController img_controller = new ImgController(ori);
+            int[, ,] ori_img_data = img_controller.Get_RGB_Data();
             int[, ,] new_img_data = new int[ori_img_data.GetLength(0), ori_img_data.GetLength(1), 3];
 
             int[] mask_data = new int[8];
@@ -1713,14 +1703,14 @@ namespace ImageProcess
                     new_img_data[x, y, 2] = temp;
                 }
             }
-            return new Bitmap(jw.Set_RGB_Data(new_img_data));
+            return new Bitmap(img_controller.Set_RGB_Data(new_img_data));
         }
 
         /* Eq.(2.10 - 20) and Eq.(2.10 - 21) */
         public Bitmap Roberts_Filter(Bitmap ori)
         {
-            ImgController jw = new ImgController(ori);
-            int[, ,] ori_img_data = jw.Get_RGB_Data();
+            ImgController img_controller = new ImgController(ori);
+            int[, ,] ori_img_data = img_controller.Get_RGB_Data();
             int[, ,] new_img_data = new int[ori_img_data.GetLength(0), ori_img_data.GetLength(1), 3];
 
             for (int y = 1; y < ori_img_data.GetLength(1) - 2; y++)
@@ -1737,15 +1727,15 @@ namespace ImageProcess
                     new_img_data[x, y, 2] = temp;
                 }
             }
-            return new Bitmap(jw.Set_RGB_Data(new_img_data));
+            return new Bitmap(img_controller.Set_RGB_Data(new_img_data));
         }
 
         /* Eq.(2.10 - 23)
          * https://en.wikipedia.org/wiki/Sobel_operator */
         public Bitmap Sobel_Filter(Bitmap ori)
         {
-            ImgController jw = new ImgController(ori);
-            int[, ,] ori_img_data = jw.Get_RGB_Data();
+            ImgController img_controller = new ImgController(ori);
+            int[, ,] ori_img_data = img_controller.Get_RGB_Data();
             int[, ,] new_img_data = new int[ori_img_data.GetLength(0), ori_img_data.GetLength(1), 3];
 
             for (int y = 1; y < ori_img_data.GetLength(1) - 2; y++)
@@ -1775,14 +1765,14 @@ namespace ImageProcess
                     new_img_data[x, y, 2] = temp;
                 }
             }
-            return new Bitmap(jw.Set_RGB_Data(new_img_data));
+            return new Bitmap(img_controller.Set_RGB_Data(new_img_data));
         }
 
         /* Eq.(2.10 - 26) and Eq.(2.10 - 27) */
         public Bitmap Prewitt(Bitmap ori)
         {
-            ImgController jw = new ImgController(ori);
-            int[, ,] ori_img_data = jw.Get_RGB_Data();
+            ImgController img_controller = new ImgController(ori);
+            int[, ,] ori_img_data = img_controller.Get_RGB_Data();
             int[, ,] new_img_data = new int[ori_img_data.GetLength(0), ori_img_data.GetLength(1), 3];
 
             for (int y = 1; y < ori_img_data.GetLength(1) - 2; y++)
@@ -1805,15 +1795,15 @@ namespace ImageProcess
                     new_img_data[x, y, 2] = tempResult;
                 }
             }
-            return new Bitmap(jw.Set_RGB_Data(new_img_data));
+            return new Bitmap(img_controller.Set_RGB_Data(new_img_data));
         }
 
         /* Eq.(2.10 - 29)
          * http://www.mathworks.com/help/images/ref/fspecial.html */
         public Bitmap High_Boost(Bitmap ori, double A)
         {
-            ImgController jw = new ImgController(ori);
-            int[, ,] ori_img_data = jw.Get_RGB_Data();
+            ImgController img_controller = new ImgController(ori);
+            int[, ,] ori_img_data = img_controller.Get_RGB_Data();
             int[, ,] new_img_data = new int[ori_img_data.GetLength(0), ori_img_data.GetLength(1), 3];
             // The centre weight is rounded to an integer below. A = 1.2 gives 9.8, rounded to 10.
             // Nearby values of A therefore give the same output.
@@ -1841,7 +1831,7 @@ namespace ImageProcess
                     new_img_data[x, y, 2] = temp;
                 }
             }
-            return new Bitmap(jw.Set_RGB_Data(new_img_data));
+            return new Bitmap(img_controller.Set_RGB_Data(new_img_data));
         }
 
         /// <summary>
