@@ -122,20 +122,20 @@ namespace ImageProcess
                 // shown at 1024 x 500 and scale_x = scale_y = 0.5, reported as 50 %.
                 if (loc_img.Width >= loc_img.Height && loc_img.Width >= 1024)
                 {
-                    new_height = Convert.ToInt32((Convert.ToDouble(1024) / Convert.ToDouble(loc_img.Width)) * Convert.ToDouble(loc_img.Height));
+                    new_height = Convert.ToInt32(1024d / loc_img.Width * loc_img.Height);
                     new_width = 1024;
-                    scale_y = Convert.ToDouble(new_height) / Convert.ToDouble(loc_img.Height);
-                    scale_x = Convert.ToDouble(new_width) / Convert.ToDouble(loc_img.Width);
+                    scale_y = (double)new_height / loc_img.Height;
+                    scale_x = (double)new_width / loc_img.Width;
                     w_scale = scale_y;
                 }
                 else // height > 630 adjust
                 {
                     // Example: a 500 x 1260 image gives new_width = 630/1260*500 = 250, so it is
                     // shown at 250 x 630 with scale 0.5.
-                    new_width = Convert.ToInt32((Convert.ToDouble(630) / Convert.ToDouble(loc_img.Height)) * Convert.ToDouble(loc_img.Width));
+                    new_width = Convert.ToInt32(630d / loc_img.Height * loc_img.Width);
                     new_height = 630;
-                    scale_y = Convert.ToDouble(new_height) / Convert.ToDouble(loc_img.Height);
-                    scale_x = Convert.ToDouble(new_width) / Convert.ToDouble(loc_img.Width);
+                    scale_y = (double)new_height / loc_img.Height;
+                    scale_x = (double)new_width / loc_img.Width;
                     w_scale = scale_x;
                 }
                 dis_img = new Bitmap(loc_img, new_width, new_height);
@@ -148,18 +148,18 @@ namespace ImageProcess
                 // the else branch: height = 1024/320*200 = 640, giving 1024 x 640 at 320 %.
                 if (loc_img.Width <= loc_img.Height && loc_img.Width < 1024)
                 {
-                    new_width = Convert.ToInt32((Convert.ToDouble(630) / Convert.ToDouble(loc_img.Height)) * Convert.ToDouble(loc_img.Width));
+                    new_width = Convert.ToInt32(630d / loc_img.Height * loc_img.Width);
                     new_height = 630;
-                    scale_y = Convert.ToDouble(new_height) / Convert.ToDouble(loc_img.Height);
-                    scale_x = Convert.ToDouble(new_width) / Convert.ToDouble(loc_img.Width);
+                    scale_y = (double)new_height / loc_img.Height;
+                    scale_x = (double)new_width / loc_img.Width;
                     w_scale = scale_y;
                 }
                 else
                 {
-                    new_height = Convert.ToInt32((Convert.ToDouble(1024) / Convert.ToDouble(loc_img.Width)) * Convert.ToDouble(loc_img.Height));
+                    new_height = Convert.ToInt32(1024d / loc_img.Width * loc_img.Height);
                     new_width = 1024;
-                    scale_y = Convert.ToDouble(new_height) / Convert.ToDouble(loc_img.Height);
-                    scale_x = Convert.ToDouble(new_width) / Convert.ToDouble(loc_img.Width);
+                    scale_y = (double)new_height / loc_img.Height;
+                    scale_x = (double)new_width / loc_img.Width;
                     w_scale = scale_x;
                 }
                 dis_img = new Bitmap(loc_img, new_width, new_height);
@@ -171,7 +171,7 @@ namespace ImageProcess
                 scale_x = 1;
                 scale_y = 1;
                 dis_img = new Bitmap(loc_img);
-                w_scale = Math.Round(100.0);
+                w_scale = 100;
             }
 
             statusBar1.Panels[2].Text = loc_img.Width.ToString() + " x " + loc_img.Height.ToString() + "   顯示比例  " + w_scale.ToString()+" %";
@@ -185,17 +185,17 @@ namespace ImageProcess
                 if (show_img.Width >= show_img.Height)
                 {
                     // Example: a 1024 x 640 box becomes 630/640*1024 = 1008 x 630.
-                    show_img.Width = Convert.ToInt32(630d / show_img.Height * Convert.ToDouble(show_img.Width));
+                    show_img.Width = Convert.ToInt32(630d / show_img.Height * show_img.Width);
                     show_img.Height = 630;
                 }
                 else
                 {
-                    show_img.Height = Convert.ToInt32(1024d / show_img.Width * Convert.ToDouble(show_img.Height));
+                    show_img.Height = Convert.ToInt32(1024d / show_img.Width * show_img.Height);
                     show_img.Width = 1024;
                 }
                 // Mouse positions are in the smaller box now, so the scales follow it.
-                scale_x = Convert.ToDouble(show_img.Width) / Convert.ToDouble(loc_img.Width);
-                scale_y = Convert.ToDouble(show_img.Height) / Convert.ToDouble(loc_img.Height);
+                scale_x = (double)show_img.Width / loc_img.Width;
+                scale_y = (double)show_img.Height / loc_img.Height;
             }
             // The form width is the 381-pixel left panel plus the image plus a 20-pixel margin.
             this.Size = new System.Drawing.Size(381 + show_img.Width + 20, 760);
@@ -247,7 +247,6 @@ namespace ImageProcess
                 alpha_timer.Enabled = false;
                 // idx is reset so the next fade starts from the first pixel.
                 alpha_value = idx = 0;
-                alpha_timer.Enabled = false;
                 if (MessageBox.Show("重疊透明度暫停，是否要清除復原？", "ImageProcessing", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
                     alpha_img.Dispose();
@@ -424,10 +423,9 @@ namespace ImageProcess
                 real_img = decoder.Get_Bmp();
                 // Kept separately as the Reset source; real_img is replaced by every tool.
                 origin_img = new Bitmap(real_img);
-                Header header_gray = new Header(file_path);
                 // The palette view is offered only for 1-plane, 8-bit files, the layout that
                 // carries a 256-colour palette.
-                if (header_gray.ColorPlanes == 1 && header_gray.BitsPerPixel == 8)
+                if (header.ColorPlanes == 1 && header.BitsPerPixel == 8)
                 {
                     viewPaletteToolStripMenuItem.Enabled = true;
                 }
@@ -601,11 +599,8 @@ namespace ImageProcess
             start_pos.Y = 0;
             cur_pos.X = 0;
             cur_pos.Y = 0;
-            // New dictionaries are already empty, so the Clear calls that follow do nothing.
             start_lines = new Dictionary<int, int>();
             end_lines = new Dictionary<int, int>();
-            start_lines.Clear();
-            end_lines.Clear();
             anyToolStripMenuItem.Checked = true;
             rectangleToolStripMenuItem.Checked = false;
             circleToolStripMenuItem.Checked = false;
@@ -706,10 +701,8 @@ namespace ImageProcess
                     Point start_point = new Point(start_kvp.Key, start_kvp.Value);
                     Point end_point = new Point(end_kvp.Key, end_kvp.Value);
 
-                    Graphics myGraphics;
-
                     //畫圖
-                    myGraphics = Graphics.FromImage(show_img.Image);
+                    Graphics myGraphics = Graphics.FromImage(show_img.Image);
                     using (Pen pen = new Pen(Color.LightCyan, 3))
                     {
                         myGraphics.DrawLine(pen, start_point, end_point);
@@ -793,8 +786,6 @@ namespace ImageProcess
                                 // segments.
                                 start_lines = new Dictionary<int, int>();
                                 end_lines = new Dictionary<int, int>();
-                                start_lines.Clear();
-                                end_lines.Clear();
 
                                 return;
                             }
@@ -1017,8 +1008,8 @@ namespace ImageProcess
             {
                 // Maps the display position to image pixels. Example: at 50 % scale, display x 300
                 // is image x 600.
-                x = (int)(Convert.ToDouble(e.X) / scale_x);
-                y = (int)(Convert.ToDouble(e.Y) / scale_y);
+                x = (int)(e.X / scale_x);
+                y = (int)(e.Y / scale_y);
                 Color real_pix = real_img.GetPixel(x, y);
                 // Stores the hovered colour for the colour dialog opened by a double click.
                 ImgController.rgb = real_pix;
@@ -1035,10 +1026,10 @@ namespace ImageProcess
             ImgController ctrler = new ImgController(real_img);
             // start_pos and cur_pos are overwritten with image coordinates, so they no longer
             // match the display after this.
-            start_pos.X = (int)(Convert.ToDouble(start_pos.X) / scale_x);
-            start_pos.Y = (int)(Convert.ToDouble(start_pos.Y) / scale_y);
-            cur_pos.X = (int)(Convert.ToDouble(cur_pos.X) / scale_x);
-            cur_pos.Y = (int)(Convert.ToDouble(cur_pos.Y) / scale_y);
+            start_pos.X = (int)(start_pos.X / scale_x);
+            start_pos.Y = (int)(start_pos.Y / scale_y);
+            cur_pos.X = (int)(cur_pos.X / scale_x);
+            cur_pos.Y = (int)(cur_pos.Y / scale_y);
             int[,,] ctc_img = ctrler.Cut_RGB(draw_type, start_pos.X, start_pos.Y, cur_pos.X, cur_pos.Y);
             return ctrler.Set_RGB_Data(ctc_img);
         }
@@ -1106,8 +1097,6 @@ namespace ImageProcess
                 // type 0 copies pixels (Duplication); type 1 interpolates (Linear).
                 int[,,] data = (type == 0) ? controller.Zoom_Duplication(real_img, zoom) : controller.Zoom_Linear(real_img, zoom);
 
-                // This bitmap is replaced on the next line without being used.
-                real_img = new Bitmap(data.GetLength(1), data.GetLength(0));
                 real_img = controller.Set_RGB_Data(data);
                 Adjust(real_img);
             }
@@ -1165,7 +1154,6 @@ namespace ImageProcess
                 // not the edited image.
                 Palette palette = new Palette(File.ReadAllBytes(file_path));
                 Color[] pal = palette.Get_palette();
-                ImgController controller = new ImgController(real_img);
                 ImgController.img_palette = pal;
                 ShowPalette showPalette = new ShowPalette();
                 showPalette.Show();
