@@ -67,7 +67,7 @@ namespace ImageProcess
             btn.Text = "Save and Return";
             btn.Click += submit_Click;
             // Centres the 180-pixel-wide button across the window.
-            btn.Location = new Point(Convert.ToInt32(this.Size.Width / 2) - 90, this.Size.Height - 110);
+            btn.Location = new Point(this.Size.Width / 2 - 90, this.Size.Height - 110);
             // Stays disabled until a copy stroke has finished.
             btn.Enabled = false; //not finished
 
@@ -125,17 +125,17 @@ namespace ImageProcess
                 // The side that overflows the box by the larger ratio is fitted to it.
                 if (loc_img.Width * 467 >= loc_img.Height * 560)
                 {
-                    height = Convert.ToInt32(Convert.ToDouble(560) / Convert.ToDouble(loc_img.Width) * Convert.ToDouble(loc_img.Height)); ;
+                    height = Convert.ToInt32(560d / loc_img.Width * loc_img.Height);
                     width = 560;
-                    scale_y = Convert.ToDouble(height) / Convert.ToDouble(loc_img.Height);
-                    scale_x = Convert.ToDouble(width) / Convert.ToDouble(loc_img.Width);
+                    scale_y = (double)height / loc_img.Height;
+                    scale_x = (double)width / loc_img.Width;
                 }
                 else
                 {
-                    width = Convert.ToInt32(Convert.ToDouble(467) / Convert.ToDouble(loc_img.Height) * Convert.ToDouble(loc_img.Width)); ;
+                    width = Convert.ToInt32(467d / loc_img.Height * loc_img.Width);
                     height = 467;
-                    scale_y = Convert.ToDouble(height) / Convert.ToDouble(loc_img.Height);
-                    scale_x = Convert.ToDouble(width) / Convert.ToDouble(loc_img.Width);
+                    scale_y = (double)height / loc_img.Height;
+                    scale_x = (double)width / loc_img.Width;
                 }
                 dis_img = new Bitmap(loc_img, width, height);
             }
@@ -143,17 +143,17 @@ namespace ImageProcess
             {
                 if (loc_img.Width * 467 <= loc_img.Height * 560)
                 {
-                    width = Convert.ToInt32(Convert.ToDouble(467) / Convert.ToDouble(loc_img.Height) * Convert.ToDouble(loc_img.Width));
+                    width = Convert.ToInt32(467d / loc_img.Height * loc_img.Width);
                     height = 467;
-                    scale_y = Convert.ToDouble(height) / Convert.ToDouble(loc_img.Height);
-                    scale_x = Convert.ToDouble(width) / Convert.ToDouble(loc_img.Width);
+                    scale_y = (double)height / loc_img.Height;
+                    scale_x = (double)width / loc_img.Width;
                 }
                 else
                 {
-                    height = Convert.ToInt32(Convert.ToDouble(560) / Convert.ToDouble(loc_img.Width) * Convert.ToDouble(loc_img.Height));
+                    height = Convert.ToInt32(560d / loc_img.Width * loc_img.Height);
                     width = 560;
-                    scale_y = Convert.ToDouble(height) / Convert.ToDouble(loc_img.Height);
-                    scale_x = Convert.ToDouble(width) / Convert.ToDouble(loc_img.Width);
+                    scale_y = (double)height / loc_img.Height;
+                    scale_x = (double)width / loc_img.Width;
                 }
                 dis_img = new Bitmap(loc_img, width, height);
             }

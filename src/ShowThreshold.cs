@@ -55,8 +55,8 @@ namespace ImageProcess
         {
             // This thresholds gray, not ori, so gray must be built before the first call, as the
             // constructor does.
-            ImgController x = new ImgController(gray);
-            int[,,] data = x.Get_RGB_Data();
+            ImgController img_controller = new ImgController(gray);
+            int[,,] data = img_controller.Get_RGB_Data();
             int[,,] res = new int[data.GetLength(0), data.GetLength(1), 3];
             for (int j = 0; j < data.GetLength(1); j++)
                 for (int i = 0; i < data.GetLength(0); i++)
@@ -78,7 +78,7 @@ namespace ImageProcess
                     }
                         
                 }
-            return new Bitmap(x.Set_RGB_Data(res));
+            return new Bitmap(img_controller.Set_RGB_Data(res));
             
         }
 
