@@ -12,7 +12,7 @@ namespace ImageProcess
             InitializeComponent();
             // temp itself is only read, and the picture is left as it was when this closes.
             ImgController cont = new ImgController(ImgController.temp);
-            Bitmap gray = cont.RGB_Filter(3);
+            Bitmap gray = cont.RGB_Filter((int)Main_Form.Colror_Filter.gray);
             // Both slicers lock the bitmap they are given, so each gets its own copy.
             List<Bitmap> bits = cont.bitSlicing(new Bitmap(gray));
             List<Bitmap> gray_codes = cont.grayCodeSlicing(new Bitmap(gray));

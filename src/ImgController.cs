@@ -1107,7 +1107,7 @@ namespace ImageProcess
         //Connected component labeling
         public Bitmap ConnectedComponent(Bitmap bi_img)
         {
-            int[,] rgb_data = new int[bi_img.Width, bi_img.Height];
+            int[,] label_data = new int[bi_img.Width, bi_img.Height];
             ImgController img_controller = new ImgController(bi_img);
             int[,,] ori_img_data = img_controller.Get_RGB_Data();
             int labels = 1;//init 1
@@ -1127,7 +1127,7 @@ namespace ImageProcess
                         if (x == 0 && y == 0)
                         {
 
-                            rgb_data[x, y] = labels;
+                            label_data[x, y] = labels;
 
                             labels++;
                         }
@@ -1137,48 +1137,48 @@ namespace ImageProcess
                             // In the first row the only labelled neighbour is at x - 1. Here
                             // labels goes up whether or not it was used, so label numbers can skip
                             // values.
-                            if (rgb_data[x - 1, y] != 0)
+                            if (label_data[x - 1, y] != 0)
                             {
-                                rgb_data[x, y] = rgb_data[x - 1, y];
+                                label_data[x, y] = label_data[x - 1, y];
                             }
                             else
                             {
 
-                                rgb_data[x, y] = labels;
+                                label_data[x, y] = labels;
                             }
                             labels++;
                         }
                         //只有左方y=0情況
                         else if (x == 0 && y != 0)
                         {
-                            if (rgb_data[x, y - 1] != 0)
+                            if (label_data[x, y - 1] != 0)
                             {
-                                rgb_data[x, y] = rgb_data[x, y - 1];
+                                label_data[x, y] = label_data[x, y - 1];
                             }
                             else
                             {
 
-                                rgb_data[x, y] = labels;
+                                label_data[x, y] = labels;
                             }
                             labels++;
                         }
                         //只判斷左方不為空直情況
-                        else if ((rgb_data[x, y - 1] != 0) && (rgb_data[x - 1, y] == 0))
+                        else if ((label_data[x, y - 1] != 0) && (label_data[x - 1, y] == 0))
                         {
-                            rgb_data[x, y] = rgb_data[x, y - 1];
+                            label_data[x, y] = label_data[x, y - 1];
                         }
                         //只判斷上方不為空直情況
-                        else if ((rgb_data[x - 1, y] != 0) && (rgb_data[x, y - 1] == 0))
+                        else if ((label_data[x - 1, y] != 0) && (label_data[x, y - 1] == 0))
                         {
-                            rgb_data[x, y] = rgb_data[x - 1, y];
+                            label_data[x, y] = label_data[x - 1, y];
                         }
                         //判斷完左和上方點都有值情況
-                        else if ((rgb_data[x - 1, y] != 0) && (rgb_data[x, y - 1] != 0))
+                        else if ((label_data[x - 1, y] != 0) && (label_data[x, y - 1] != 0))
                         {
                             //左方與上方點相同
-                            rgb_data[x, y] = rgb_data[x, y - 1];
-                            int temp_old = rgb_data[x, y - 1];
-                            int temp_new = rgb_data[x - 1, y];
+                            label_data[x, y] = label_data[x, y - 1];
+                            int temp_old = label_data[x, y - 1];
+                            int temp_new = label_data[x - 1, y];
                             //左方與上方點皆有但不同情況
                             if (temp_old != temp_new)
                             {
@@ -1188,9 +1188,9 @@ namespace ImageProcess
                                 {
                                     for (int i2 = 0; i2 < bi_img.Width; i2++)
                                     {
-                                        if (rgb_data[i2, j2] == temp_new)
+                                        if (label_data[i2, j2] == temp_new)
                                         {
-                                            rgb_data[i2, j2] = temp_old;
+                                            label_data[i2, j2] = temp_old;
                                         }
                                     }
                                 }
@@ -1198,13 +1198,13 @@ namespace ImageProcess
                         }
                         else//若該點的左與上有值為0情況
                         {
-                            rgb_data[x, y] = labels;
+                            label_data[x, y] = labels;
                             labels++;
                         }
                     }
                     else
                     {
-                        rgb_data[x, y] = 0;
+                        label_data[x, y] = 0;
                     }
                 }
             }
@@ -1226,26 +1226,26 @@ namespace ImageProcess
                 CCPrint.Add(Color.FromArgb(color_palette[i, 0], color_palette[i, 1], color_palette[i, 2]));
                 test_cc += "[" + i + "]" + CCPrint[i].ToString() + "\r\n\r\n";
             }
-            int[, ,] rgb_data3 = new int[bi_img.Width, bi_img.Height, 3];
-            for (int y = 0; y < rgb_data.GetLength(1); y++)
+            int[, ,] rgb_data = new int[bi_img.Width, bi_img.Height, 3];
+            for (int y = 0; y < label_data.GetLength(1); y++)
             {
-                for (int x = 0; x < rgb_data.GetLength(0); x++)
+                for (int x = 0; x < label_data.GetLength(0); x++)
                 {
-                    if (rgb_data[x, y] != 0)
+                    if (label_data[x, y] != 0)
                     {
                         // Labels are folded into 1..16 by label % 16 + 1. Labels 3 and 19
                         // therefore get the same colour.
-                        rgb_data[x, y] = (rgb_data[x, y] % 16) + 1;
-                        rgb_data3[x, y, 0] = color_palette[rgb_data[x, y] - 1, 0];
-                        rgb_data3[x, y, 1] = color_palette[rgb_data[x, y] - 1, 1];
-                        rgb_data3[x, y, 2] = color_palette[rgb_data[x, y] - 1, 2];
+                        label_data[x, y] = (label_data[x, y] % 16) + 1;
+                        rgb_data[x, y, 0] = color_palette[label_data[x, y] - 1, 0];
+                        rgb_data[x, y, 1] = color_palette[label_data[x, y] - 1, 1];
+                        rgb_data[x, y, 2] = color_palette[label_data[x, y] - 1, 2];
                     }
                     else
-                        rgb_data[x, y] = 0;
+                        label_data[x, y] = 0;
                 }
             }
             ImgController img_controller2 = new ImgController();
-            Bitmap new_img = new Bitmap(img_controller2.Set_RGB_Data(rgb_data3));
+            Bitmap new_img = new Bitmap(img_controller2.Set_RGB_Data(rgb_data));
             cc_str = test_cc;
             Console.WriteLine(j);
             return new_img;

@@ -618,10 +618,10 @@ namespace ImageProcess
         public enum Draw_Shape { Rectangle = 0, Circle, }
         private Point start_pos, cur_pos;
         /// <summary>
-        /// can_draw is true from mouse down until the selection is finished. sw is true while a
-        /// free-form segment is being dragged.
+        /// can_draw is true from mouse down until the selection is finished. segment_dragging is
+        /// true while a free-form segment is being dragged.
         /// </summary>
-        bool can_draw, sw;
+        bool can_draw, segment_dragging;
 
         Dictionary<int, int> start_lines, end_lines;
 
@@ -642,7 +642,7 @@ namespace ImageProcess
                 can_draw = true;
 
                 if (anyToolStripMenuItem.Checked){
-                    sw = true;
+                    segment_dragging = true;
                     // X is a dictionary key, so a new start point is skipped if its X is already
                     // used or its Y already appears among the values; Show_img_MouseUp then skips
                     // the segment's end too.
@@ -732,7 +732,7 @@ namespace ImageProcess
                                 // A crossing closes the outline, which ends free-form mode.
                                 anyToolStripMenuItem.Checked = false;
                                 can_draw = false;
-                                sw = false;
+                                segment_dragging = false;
 
                                 // Builds the polygon from the crossing point and the segments
                                 // between the two crossing segments, in image coordinates.
@@ -793,7 +793,7 @@ namespace ImageProcess
                     }
 
                     // No crossing yet: stop the drag preview and keep collecting segments.
-                    sw = false;
+                    segment_dragging = false;
                     this.Invalidate();
                 }
                 catch { }
@@ -943,7 +943,7 @@ namespace ImageProcess
             }
 
             // Draws the free-form segment currently being dragged.
-            if (sw)
+            if (segment_dragging)
             {
                 using (Pen pen = new Pen(Color.LightCyan, 3))
                 {
@@ -998,7 +998,7 @@ namespace ImageProcess
                 }
             }
 
-            if (can_draw && anyToolStripMenuItem.Checked && sw == true)
+            if (can_draw && anyToolStripMenuItem.Checked && segment_dragging == true)
             {
                 show_img.Refresh();
                 this.Invalidate();//paint
@@ -1559,8 +1559,8 @@ namespace ImageProcess
             if (file_path == "") { return; }
             ImgController controller = new ImgController(real_img);
             ImgController.temp = new Bitmap(controller.RGB_Filter((int)Colror_Filter.gray));
-            LowPassFilter a = new LowPassFilter();
-            a.ShowDialog();
+            LowPassFilter lowPassFilterForm = new LowPassFilter();
+            lowPassFilterForm.ShowDialog();
 
             // submit is reset after use, so the next tool that checks it does not read a stale true.
             if (ImgController.submit == true)
@@ -1577,8 +1577,8 @@ namespace ImageProcess
             // Unlike the Lowpass item, this has no check for a loaded file.
             ImgController controller = new ImgController(real_img);
             ImgController.temp = new Bitmap(controller.RGB_Filter((int)Colror_Filter.gray));
-            HighPassFilter a = new HighPassFilter();
-            a.ShowDialog();
+            HighPassFilter highPassFilterForm = new HighPassFilter();
+            highPassFilterForm.ShowDialog();
 
             if (ImgController.submit == true)
             {

@@ -15,7 +15,7 @@ namespace ImageProcess
             InitializeComponent();
             // temp is the colour image; it is made gray before it is equalized.
             ImgController cont = new ImgController(ImgController.temp);
-            Bitmap gray = cont.RGB_Filter(3);
+            Bitmap gray = cont.RGB_Filter((int)Main_Form.Colror_Filter.gray);
             gray_his = cont.Get_Gray_His(gray);
             double[] rate = cont.Get_Gery_Pixel_Rate(gray_his, gray.Width, gray.Height);
             equal_img = cont.Equalization(gray, rate);

@@ -25,7 +25,7 @@ namespace ImageProcess
             show_dynamic_img.Tag = Color.FromArgb(26, 28, 43);
 
             cont = new ImgController(ori);
-            gray = new Bitmap(cont.RGB_Filter(3));
+            gray = new Bitmap(cont.RGB_Filter((int)Main_Form.Colror_Filter.gray));
             otsu_val = cont.Get_Thresholding_Otsu(gray);
             // The copies made above are released as the thresholded images replace them.
             otsu.Dispose();
